@@ -1,0 +1,7 @@
+namespace MobileDeploy
+{
+	public interface IMainPageService
+	{
+		void GotoDeviceSearchPage();
+	}
+}

@@ -1,0 +1,18 @@
+namespace MobileDeploy
+{
+    public partial class Resource
+    {
+        public partial class Style
+        {
+
+            static Style()
+            {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+
+            private Style()
+            {
+            }
+        }
+    }
+}

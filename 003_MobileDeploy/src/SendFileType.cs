@@ -1,0 +1,12 @@
+namespace MobileDeploy
+{
+	/// <summary>
+	/// How a file is sent to the printer.
+	/// </summary>
+	public enum SendFileType
+	{
+		Firm,
+		Other,
+		Command,
+	}
+}

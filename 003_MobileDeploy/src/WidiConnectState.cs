@@ -1,0 +1,13 @@
+namespace MobileDeploy
+{
+	/// <summary>
+	/// Results of a direct Wi-Fi connection attempt.
+	/// </summary>
+	public enum WidiConnectState
+    {
+        Success,
+        WifiConnectError,
+        PasswordError,
+        InternalError,
+    }
+}

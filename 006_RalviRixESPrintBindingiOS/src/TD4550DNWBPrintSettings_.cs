@@ -1,0 +1,127 @@
+using System;
+using ObjCRuntime;
+using Foundation;
+using UIKit;
+using CoreGraphics;
+
+namespace RalviRix.ESPrint.Binding.iOS
+{
+    // @interface TD4550DNWBPrintSettings : GenericMobileLabelModelPrintSettings <IPrintSettingsDelegate>
+    [BaseType(typeof(GenericMobileLabelModelPrintSettings))]
+    [DisableDefaultCtor]
+    interface TD4550DNWBPrintSettings : IIPrintSettingsDelegate
+    {
+
+        // -(BOOL)autoCutEnabled;
+        [Export("autoCutEnabled")]
+        bool AutoCutEnabled { get; set; }
+
+        // -(NSUInteger)autoCutEveryNLabels;
+        [Export("autoCutEveryNLabels")]
+        uint AutoCutEveryNLabels { get; set; }
+
+        // -(BOOL)cutAtEndOfJobEnabled;
+        [Export("cutAtEndOfJobEnabled")]
+        bool CutAtEndOfJobEnabled { get; set; }
+
+        // -(BOOL)invert180degrees;
+        [Export("invert180degrees")]
+        bool Invert180degrees { get; set; }
+
+        // -(BOOL)peelerEnabled;
+        [Export("peelerEnabled")]
+        bool PeelerEnabled { get; set; }
+
+        // -(NSString *)stringFromCurrentChannelType;
+        [Export("stringFromCurrentChannelType")]
+        string StringFromCurrentChannelType { get; }
+
+        // -(NSString *)stringFromCurrentCompress;
+        [Export("stringFromCurrentCompress")]
+        string StringFromCurrentCompress { get; }
+
+        // -(NSString *)stringFromCurrentCoolingDelayEnabled;
+        [Export("stringFromCurrentCoolingDelayEnabled")]
+        string StringFromCurrentCoolingDelayEnabled { get; }
+
+        // -(NSString *)stringFromCurrentCutterOptions;
+        [Export("stringFromCurrentCutterOptions")]
+        string StringFromCurrentCutterOptions { get; }
+
+        // -(NSString *)stringFromCurrentDensity;
+        [Export("stringFromCurrentDensity")]
+        string StringFromCurrentDensity { get; }
+
+        // -(NSString *)stringFromCurrentExtraFeed;
+        [Export("stringFromCurrentExtraFeed")]
+        string StringFromCurrentExtraFeed { get; }
+
+        // -(NSString *)stringFromCurrentFormFeedMode;
+        [Export("stringFromCurrentFormFeedMode")]
+        string StringFromCurrentFormFeedMode { get; }
+
+        // -(NSString *)stringFromCurrentHalftone;
+        [Export("stringFromCurrentHalftone")]
+        string StringFromCurrentHalftone { get; }
+
+        // -(NSString *)stringFromCurrentIPPort;
+        [Export("stringFromCurrentIPPort")]
+        string StringFromCurrentIPPort { get; }
+
+        // -(NSString *)stringFromCurrentInvert;
+        [Export("stringFromCurrentInvert")]
+        string StringFromCurrentInvert { get; }
+
+        // -(NSString *)stringFromCurrentMargins;
+        [Export("stringFromCurrentMargins")]
+        string StringFromCurrentMargins { get; }
+
+        // -(NSString *)stringFromCurrentOrientation;
+        [Export("stringFromCurrentOrientation")]
+        string StringFromCurrentOrientation { get; }
+
+        // -(NSString *)stringFromCurrentPaperSize;
+        [Export("stringFromCurrentPaperSize")]
+        string StringFromCurrentPaperSize { get; }
+
+        // -(NSString *)stringFromCurrentPaperType;
+        [Export("stringFromCurrentPaperType")]
+        string StringFromCurrentPaperType { get; }
+
+        // -(NSString *)stringFromCurrentPrintSpeed;
+        [Export("stringFromCurrentPrintSpeed")]
+        string StringFromCurrentPrintSpeed { get; }
+
+        // -(NSString *)stringFromCurrentPrinterModel;
+        [Export("stringFromCurrentPrinterModel")]
+        string StringFromCurrentPrinterModel { get; }
+
+        // -(NSString *)stringFromCurrentRollCase;
+        [Export("stringFromCurrentRollCase")]
+        string StringFromCurrentRollCase { get; }
+
+        // -(NSString *)stringFromCurrentScaleMode;
+        [Export("stringFromCurrentScaleMode")]
+        string StringFromCurrentScaleMode { get; }
+
+        // -(NSString *)stringFromCurrentThreshold;
+        [Export("stringFromCurrentThreshold")]
+        string StringFromCurrentThreshold { get; }
+
+        // -(BOOL)validatePrintSettings;
+        [Export("validatePrintSettings")]
+        bool ValidatePrintSettings { get; }
+
+        // -(void)savePreferences;
+        [Export("savePreferences")]
+        void SavePreferences();
+
+        // -(void)loadPreferences;
+        [Export("loadPreferences")]
+        void LoadPreferences();
+
+        // -(instancetype)init;
+        [Export("init")]
+        IntPtr Constructor();
+    }
+}
