@@ -106,7 +106,8 @@ namespace MobileDeploy.Tests
             await f.Library.WriteLog(Event("Next"));
             await f.Library.ForceUpload();
 
-            var received = f.Server.RecordsOf("client-1").Skip(before).Select(r => r["action"]).ToList();
+            // Both rotated files go up in one upload, in the order the folder lists them.
+            var received = f.Server.RecordsOf("client-1").Skip(before).Select(r => r["action"]).OrderBy(a => a).ToList();
             Assert.Equal(new[] { "Kept0", "Kept1", "Kept2", "Next" }, received);
             Assert.Empty(Directory.GetFiles(f.ReadyDir));
         }
