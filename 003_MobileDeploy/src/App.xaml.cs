@@ -88,7 +88,7 @@ namespace MobileDeploy
                     }
                     else
                     {
-                        topPage = new MainPage();
+                        topPage = new MainPage(null);
                     }
                     ShowPage(topPage);
                 });

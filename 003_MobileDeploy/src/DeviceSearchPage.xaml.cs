@@ -1,7 +1,6 @@
 namespace MobileDeploy
 {
     using System;
-    using BfLogger;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;

@@ -4,15 +4,18 @@ using System.IO;
 namespace MobileDeploy
 {
 	/// <summary>
-	/// Result of a file save or move. None means success.
+	/// Result of a file save or move. None means success; Success is the same value.
 	/// </summary>
 	public enum FileOperatorErrorCode
 	{
         None,
+        Success = None,
         StorageNotEnough,
         FileNotExist,
         SaveError,
         Others,
+        DownloadError,
+        UnzipError,
     }
 
 	public interface FileOperatorProtocol

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MobileDeploy
 {
-    [XamlFilePath("Views/InitialPage.xaml")]
     public partial class InitialPage
     {
         private EntryManualUrlPageCore commonEntryCore;

@@ -34,7 +34,7 @@ namespace MobileDeploy
 
             for (int i = 0; i < LicenseFiles.Length; i++)
             {
-                string resourcesText = MobileDeploy.Resources.FileOperator.LoadResourcesText(LicenseFiles[i]);
+                string resourcesText = MobileDeploy.FileOperator.LoadResourcesText(LicenseFiles[i]);
                 string licenseName = LicenseFiles[i].Replace("License.", "").Replace(".LICENSE", "");
                 // Numbering starts at 1, e.g. the second file gives "2.SharpZipLib", a blank line,
                 // then its text.

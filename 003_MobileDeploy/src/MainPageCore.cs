@@ -900,7 +900,7 @@ namespace MobileDeploy
 
         public bool IsMDMMode()
         {
-            if (this.mdmOperator.GetLastMDMMode() == MDMAppMode.Normal)
+            if (this.mdmOperator.GetLastMDMMode() == MDMMode.Off)
             {
                 return false;
             }

@@ -8,6 +8,7 @@ namespace MobileDeploy
 	{
 		// 成功
         Success,
+        Error0000 = Success,
 
         //  -401xx:网络异常
         Error0100,

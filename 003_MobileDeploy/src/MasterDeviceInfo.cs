@@ -46,6 +46,11 @@ namespace MobileDeploy
         public static List<ESDevice> TD2000SeriesDeviceList;
 
         public static List<ESDevice> SupportBatteryList;
+        /// <summary>
+        /// TD-23 models, named as the printer SDK names them with the first "_" as "-"
+        /// (e.g. "TD-2350D_300"); discovery looks for them by the part before "_".
+        /// </summary>
+        public static List<ESDevice> TD23SeriesDeviceList;
 
         static MasterDeviceInfo()
         {
@@ -130,6 +135,26 @@ namespace MobileDeploy
                 TD_2130N
             };
 
+            TD23SeriesDeviceList = new List<ESDevice>()
+            {
+                new ESDevice("TD-2310D_203", "", null, 0),
+                new ESDevice("TD-2310D_300", "", null, 0),
+                new ESDevice("TD-2320D_203", "", null, 0),
+                new ESDevice("TD-2320D_300", "", null, 0),
+                new ESDevice("TD-2320DF_203", "", null, 0),
+                new ESDevice("TD-2320DF_300", "", null, 0),
+                new ESDevice("TD-2320DSA_203", "", null, 0),
+                new ESDevice("TD-2320DSA_300", "", null, 0),
+                new ESDevice("TD-2350D_203", "", null, 0),
+                new ESDevice("TD-2350D_300", "", null, 0),
+                new ESDevice("TD-2350DF_203", "", null, 0),
+                new ESDevice("TD-2350DF_300", "", null, 0),
+                new ESDevice("TD-2350DSA_203", "", null, 0),
+                new ESDevice("TD-2350DSA_300", "", null, 0),
+                new ESDevice("TD-2350DFSA_203", "", null, 0),
+                new ESDevice("TD-2350DFSA_300", "", null, 0)
+            };
+
             SupportBatteryList = new List<ESDevice>() {
                 RJ_4230B,
                 RJ_4250WB,
@@ -141,6 +166,29 @@ namespace MobileDeploy
 
         public MasterDeviceInfo()
         {
+        }
+
+        /// <summary>
+        /// The model name in a name a printer reports: an SDK-style name such as "RJ_4230B" gets
+        /// its first "_" back as "-". Null gives "".
+        /// </summary>
+        public static string InitModelName(string foundName)
+        {
+            if (string.IsNullOrEmpty(foundName))
+            {
+                return "";
+            }
+            int index = foundName.IndexOf('_');
+            if (index >= 0 && foundName.IndexOf('-') < 0)
+            {
+                return foundName.Substring(0, index) + "-" + foundName.Substring(index + 1);
+            }
+            return foundName;
+        }
+
+        public static bool IsTD23SeriesDevice(string modelName)
+        {
+            return TD23SeriesDeviceList.Exists(device => device.ModelName == modelName);
         }
 
         /// <summary>

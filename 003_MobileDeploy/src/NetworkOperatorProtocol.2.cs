@@ -12,6 +12,8 @@ namespace MobileDeploy
         Internal,
         HttpsCertificateError,
         HttpsCertificateRejectError,
+        // No connection at all; callers treat it as Unavailable.
+        NetworkNotConnect = Unavailable,
     }
 
     public interface NetworkOperatorProtocol

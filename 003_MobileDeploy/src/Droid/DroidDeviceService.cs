@@ -5,7 +5,6 @@ using Android.Hardware.Usb;
 using Android.OS;
 using Android.Runtime;
 using Com.Rendatix.Mobile_deploy_android;
-using MobileDeploy.Common;
 using NetworkDiscovery = Com.Rendatix.Ptouch.Sdk.NetworkDiscovery;
 using NetPrinter = Com.Rendatix.Ptouch.Sdk.NetPrinter;
 using PopupDialog = Com.Rendatix.Mobile_deploy_android.Utils.PopupDialog;
@@ -175,7 +174,7 @@ namespace MobileDeploy.Droid
             if (StorageService.Exist(filePath)) return filePath;
             
             FileOperator fieldOp = new FileOperator();
-            if (fieldOp.SaveFile(stream ,filePath) != FileOperator.OperatorState.Completion)
+            if (fieldOp.SaveFile(stream ,filePath) != FileOperatorErrorCode.Success)
             {
                 StorageService.Delete(filePath);
                 return "";
@@ -190,7 +189,7 @@ namespace MobileDeploy.Droid
             if (StorageService.Exist(filePath)) return filePath;
             
             FileOperator fieldOp = new FileOperator();
-            if (fieldOp.SaveFile(stream,filePath) != FileOperator.OperatorState.Completion)
+            if (fieldOp.SaveFile(stream,filePath) != FileOperatorErrorCode.Success)
             {
                 StorageService.Delete(filePath);
                 return "";
@@ -312,6 +311,11 @@ namespace MobileDeploy.Droid
         public void DisconnectWirelessDirect(string ssid)
         {
             DroidWidiService.Disconnect(ssid);
+        }
+
+        public bool AutoReconnectWifi()
+        {
+            return DroidWidiService.Reconnect();
         }
 
         public void ShowBluetoothSettingPage()

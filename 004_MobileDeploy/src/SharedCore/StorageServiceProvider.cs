@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using MobileDeploy;
+using FileInfo = System.IO.FileInfo;
 
 namespace SharedCore
 {

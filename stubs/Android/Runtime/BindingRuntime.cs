@@ -232,8 +232,13 @@ namespace Java.Lang
 
     public abstract class Enum : Object
     {
+        readonly string? name;
         protected Enum() { }
+        /// <summary>A constant made here, not from a Java VM, carries its Java name.</summary>
+        protected Enum(string name) { this.name = name; }
         protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+        public string Name() => name ?? throw NoJavaVM.For(GetType().Name + ".name()");
+        public override string ToString() => name ?? base.ToString()!;
     }
 
     public sealed class Integer : Object

@@ -1,3 +1,2 @@
 // Stand-in: namespaces that bound files name in using lines only.
-namespace Android.Views { internal static class NamespaceAnchor { } }
-namespace Android.Widget { internal static class NamespaceAnchor { } }
+namespace Java.Security { internal static class NamespaceAnchor { } }

@@ -51,7 +51,7 @@ namespace StandIn
     public class WifiState
     {
         public bool Enabled { get; set; } = true;
-        /// <summary>The network the phone is on; null when not connected.</summary>
+        /// <summary>The network the phone is on; null when not connected. Ssid and DhcpServer follow the phone as it joins and leaves networks.</summary>
         public string Ssid { get; set; }
         public string DhcpServer { get; set; } = "127.0.0.1";
         /// <summary>Networks a scan finds, with the password each accepts and the DHCP server address behind it.</summary>
@@ -63,6 +63,8 @@ namespace StandIn
         public string Ssid { get; set; }
         public string Password { get; set; }
         public string DhcpServer { get; set; } = "127.0.0.1";
+        /// <summary>Id of the printer whose Wireless Direct network this is (it answers at DhcpServer), or null.</summary>
+        public string Printer { get; set; }
     }
 
     public class BluetoothState
@@ -109,7 +111,7 @@ namespace StandIn
     public class LegacyData
     {
         public string Url { get; set; }
-        /// <summary>model → serial → key → value, as the legacy app stored its history.</summary>
+        /// <summary>"settingFilePath_ips" → "yyyy-MM-dd-HHmmss" → {"url", "version"}, as the legacy app stored its history.</summary>
         public Dictionary<string, Dictionary<string, Dictionary<string, string>>> History { get; set; }
     }
 }

@@ -131,7 +131,7 @@ namespace MobileDeploy.Droid
 
             // This runs after the first input type is set, so for IP entry it replaces the URI
             // keyboard with the numeric key listener.
-            if (content.InputType == DialogService.EntryInputType.IpAddress)
+            if (content.InputType == DialogService.EntryInputType.Ip)
             {
                 editText.InputType = Android.Text.InputTypes.ClassNumber;
                 editText.KeyListener = new IPAddressFilter();

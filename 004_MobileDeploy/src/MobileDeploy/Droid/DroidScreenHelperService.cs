@@ -34,7 +34,7 @@ namespace MobileDeploy.Droid
             get
             {
                 var view = (FrameLayout)((MainActivity.ActivityContext as Android.App.Activity).Window.DecorView);
-                var rect = new Rect();
+                var rect = new Android.Graphics.Rect();
                 view.GetWindowVisibleDisplayFrame(rect);
                 var heightOfViewInPx = view.Height;
                 var widthOfViewInPx = view.Width;

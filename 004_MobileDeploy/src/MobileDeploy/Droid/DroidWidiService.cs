@@ -101,7 +101,7 @@ namespace MobileDeploy.Droid
                                 // The request is released before failure is reported, so the next
                                 // Connect starts clean.
                                 DisconnectAboveQ();
-                                listener.ConnectFinish(ssid, password, WidiConnectState.Failure);
+                                listener.ConnectFinish(ssid, password, WidiConnectState.WifiConnectError, null);
                             })
                         };
                         ChangeAPWithAndroidQ(ssid, password, networkCallback);
@@ -110,7 +110,7 @@ namespace MobileDeploy.Droid
                     {
                         if (!ChangeAPLowerThanQ(ssid, password))
                         {
-                            listener.ConnectFinish(ssid, password, WidiConnectState.Failure);
+                            listener.ConnectFinish(ssid, password, WidiConnectState.WifiConnectError, null);
                             return;
                         }
                         // Blocks the calling thread while it polls.
@@ -120,7 +120,7 @@ namespace MobileDeploy.Droid
                             waitCount++;
                             if (waitCount > WDConnectWaitTimeCount)
                             {
-                                listener.ConnectFinish(ssid, password, WidiConnectState.Failure);
+                                listener.ConnectFinish(ssid, password, WidiConnectState.WifiConnectError, null);
                                 return;
                             }
 
@@ -136,7 +136,7 @@ namespace MobileDeploy.Droid
                 }
                 else
                 {
-                    listener?.ConnectFinish(ssid, password, WidiConnectState.LocationUnauthorized);
+                    listener?.ConnectFinish(ssid, password, WidiConnectState.InternalError, null);
                 }
             });
         }
@@ -191,7 +191,7 @@ namespace MobileDeploy.Droid
                 return true;
             }
 
-            var ssid = LocalSaveService.GetStringValueByKey(PreConnectedSsidKey);
+            var ssid = LocalSaveService.GetStringValueByKey(PreConnectedSsidKey, string.Empty);
             if (string.IsNullOrEmpty(ssid))
             {
                 return false;
@@ -418,7 +418,7 @@ namespace MobileDeploy.Droid
                 DroidDeviceService.RollbackProcessNetwork(mContext);
                 //断开Widi连接
                 Disconnect(ssid);
-                listener.ConnectFinish(ssid, password, WidiConnectState.Failure);
+                listener.ConnectFinish(ssid, password, WidiConnectState.WifiConnectError, null);
                 return;
             }
 
@@ -426,15 +426,15 @@ namespace MobileDeploy.Droid
             DroidDeviceService.RollbackProcessNetwork(mContext);
             if (deviceInfo != null)
             {
-                deviceInfo.Interface = DeviceInterface.Widi;
+                deviceInfo.Interface = DeviceInterface.WirelessDirect;
                 deviceInfo.Ssid = ssid;
-                listener.ConnectFinish(ssid, password, WidiConnectState.Connected, deviceInfo);
+                listener.ConnectFinish(ssid, password, WidiConnectState.Success, deviceInfo);
             }
             else
             {
                 //断开Widi连接
                 Disconnect(ssid);
-                listener.ConnectFinish(ssid, password, WidiConnectState.DeviceNotFound);
+                listener.ConnectFinish(ssid, password, WidiConnectState.InternalError, null);
             }
         }
 

@@ -31,6 +31,22 @@ namespace MobileDeploy.Droid
             // ActivityContext is set before LoadApplication so that code run while the app is
             // constructed and loaded can already reach it.
             ActivityContext = this;
+            // The platform services the shared code asks DependencyService for; App's constructor
+            // already reads some of them.
+            Xamarin.Forms.DependencyService.Register<ICommonNetworkService, SharedCore.NetworkServiceProvider>();
+            Xamarin.Forms.DependencyService.Register<ICommonStorageService, SharedCore.StorageServiceProvider>();
+            Xamarin.Forms.DependencyService.Register<IPopupNavigation, DroidPopupNavigationService>();
+            Xamarin.Forms.DependencyService.Register<IScreenHelper, DroidScreenHelperService>();
+            Xamarin.Forms.DependencyService.Register<IAppVersion, DroidAppOperateService>();
+            Xamarin.Forms.DependencyService.Register<IDeviceService, DroidDeviceService>();
+            Xamarin.Forms.DependencyService.Register<DialogService.IProgressService, DroidDialogService>();
+            Xamarin.Forms.DependencyService.Register<DialogService.IEntryAlertService, DroidDialogService>();
+            Xamarin.Forms.DependencyService.Register<DialogService.IDialogService, DroidDialogService>();
+            Xamarin.Forms.DependencyService.Register<ILocalSave, DroidLocalSaveService>();
+            Xamarin.Forms.DependencyService.Register<IMDMService, DroidMDMService>();
+            Xamarin.Forms.DependencyService.Register<INetworkService, DroidNetworkService>();
+            Xamarin.Forms.DependencyService.Register<IStorageService, DroidStorageService>();
+            Xamarin.Forms.DependencyService.Register<ILocalize, DroidSystemService>();
             app = new App();
             LoadApplication(app);
             ResetURL();
@@ -119,7 +135,7 @@ namespace MobileDeploy.Droid
             // applied only when the portal supplies none.
             if (string.IsNullOrEmpty(logic.ServerURLStringFromMDMPortal()))
             {
-                logic.SetMDMMode(MDMMode.NormalMode);
+                logic.SetMDMMode(MDMMode.Off);
                 new AppCore().SetUrlFromShare(Intent?.GetStringExtra(StaticValues.SHARE_URL_DETAIL));
                 app.OpenFromShare();
             }

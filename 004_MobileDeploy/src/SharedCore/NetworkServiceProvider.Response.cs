@@ -1,0 +1,29 @@
+using System.Net;
+
+using MobileDeploy;
+
+namespace SharedCore
+{
+    public partial class NetworkServiceProvider : ICommonNetworkService
+    {
+        /// <summary>
+        /// HTTP GET with the 20 s timeout. A server certificate the platform does not trust fails
+        /// the request unless the user agreed to go on without it ("https.certificate.agree").
+        /// </summary>
+        public HttpWebResponse GetResponse(string url)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(HostNameEncode(url));
+            request.Timeout = Timeout;
+            request.ReadWriteTimeout = Timeout;
+            if (LocalSaveService.GetBooleanValueByKey("https.certificate.agree", default(bool)))
+            {
+                request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+            }
+            else
+            {
+                request.ServerCertificateValidationCallback = HandleRemoteCertificateValidationCallback;
+            }
+            return (HttpWebResponse)request.GetResponse();
+        }
+    }
+}
