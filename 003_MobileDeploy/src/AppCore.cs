@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Net;
 using Xamarin.Forms;
 
 namespace MobileDeploy
@@ -45,15 +48,29 @@ namespace MobileDeploy
 
         /// <summary>
         /// Stores a shared URL as TempURL, which the main page's next download reads before
-        /// MasterURL. MasterURL changes only once that download has been applied.
+        /// MasterURL. MasterURL changes only once that download has been applied. A link in the
+        /// app's scheme (app_scheme_app://app_host?url=...) carries the URL in its "url" query;
+        /// only an http or https URL is stored.
         /// </summary>
         public void SetUrlFromShare(string url)
         {
-            if (string.IsNullOrEmpty(url))
+            if (!Uri.TryCreate(url, UriKind.Absolute, out Uri uri))
             {
                 return;
             }
-            historyOperator.UpdateTempURL(url);
+            if (uri.Scheme == App.Localize("app_scheme_app") && uri.Host == App.Localize("app_host"))
+            {
+                var query = uri.Query.TrimStart('?').Split('&').FirstOrDefault(q => q.StartsWith("url=", StringComparison.Ordinal));
+                url = query == null ? null : WebUtility.UrlDecode(query.Substring(4));
+                if (!Uri.TryCreate(url, UriKind.Absolute, out uri))
+                {
+                    return;
+                }
+            }
+            if (uri.Scheme == App.Localize("app_scheme_http") || uri.Scheme == App.Localize("app_scheme_https"))
+            {
+                historyOperator.UpdateTempURL(url);
+            }
         }
     }
 }

@@ -128,8 +128,10 @@ namespace MobileDeploy
 		/// </summary>
         public async Task<HttpStatusCode> UpdateTableData(AzureDeviceInfo info)
         {
-            // Changes the caller's object in place. Both PartitionKey and ModelName get the prefix
-            // joined with a real space, because the body is JSON and is not placed in the URL.
+            // Works on a copy, so the caller keeps the names its failed records are looked up by.
+            // Both PartitionKey and ModelName get the prefix joined with a real space, because the
+            // body is JSON and is not placed in the URL.
+            info = JsonEncoderUtil.TranslateObjectByJson<AzureDeviceInfo>(JsonEncoderUtil.TranslateToJson(info));
             if (!info.PartitionKey.Contains(VendorMark))
             {
                 info.PartitionKey = "Fabrikam " + info.PartitionKey;

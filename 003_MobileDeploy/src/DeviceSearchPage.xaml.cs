@@ -259,7 +259,7 @@ namespace MobileDeploy
             // the page by itself.
             if (TapLockExtensions.AcquireTapLock()) return true;
 
-            if (!isDoneButtonEnable)
+            if (!isDoneButtonEnable && devicePageCore.HasSelectedDevice())
             {
                 return true;
             }

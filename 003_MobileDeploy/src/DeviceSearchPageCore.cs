@@ -248,6 +248,11 @@ namespace MobileDeploy
 
         public void ConnectFinish(string ssid, string password, WidiConnectState connectState, ESDeviceInfo deviceInfo)
         {
+            if (connectState != WidiConnectState.Success)
+            {
+                // The phone goes back to the Wi-Fi it was on before the join was tried.
+                DeviceService.AutoReconnectWifi();
+            }
             Device.BeginInvokeOnMainThread(async () =>
             {
                 DialogService.DismissProgressDialog();

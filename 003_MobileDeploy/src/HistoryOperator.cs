@@ -218,7 +218,7 @@ namespace MobileDeploy
 
 
                 // An existing History.json is never overwritten with native history.
-                if (!StorageService.Exist(HistoryFileName))
+                if (!StorageService.Exist(StorageService.CreateFilePath(StorageService.GetSettingsFolder(), HistoryFileName)))
                 {
                     List<HistoryItemInfo> historyInfos = LocalSaveService.GetHistoryFromNative();
                     if(historyInfos != null)

@@ -73,7 +73,8 @@ namespace MobileDeploy.Tests
         public string WaitFor(string text, int seconds = 60)
         {
             var screen = Send("waitfor " + seconds + " " + text);
-            Assert.True(screen.Contains(text), "not on screen: " + text + "\n" + screen);
+            // The host's own "timeout: not on screen: <text>" line holds the text too.
+            Assert.True(screen.Contains(text) && !screen.Contains("timeout: not on screen: " + text), "not on screen: " + text + "\n" + screen);
             return screen;
         }
 
@@ -94,6 +95,9 @@ namespace MobileDeploy.Tests
             Assert.DoesNotContain("CRASH:", Screen);
             return Screen;
         }
+
+        /// <summary>Whether the host ends within the time.</summary>
+        public bool Ends(int seconds = 30) => process.WaitForExit(seconds * 1000);
 
         public void Dispose()
         {

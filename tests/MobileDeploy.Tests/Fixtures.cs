@@ -62,9 +62,9 @@ namespace MobileDeploy.Tests
             return file;
         }
 
-        /// <summary>Firmware for the model; an "S" in the version makes it SST firmware.</summary>
+        /// <summary>Firmware for the model; an "S" in the version makes it SST firmware. The version follows FP-MAIN, where the app reads it.</summary>
         public static byte[] Firmware(string model, string version) =>
-            Build(Encoding.ASCII.GetBytes(model + " FP-" + model.Replace("-", "") + "D-V" + version + "-FP-MAIN"));
+            Build(Encoding.ASCII.GetBytes(model + " FP-" + model.Replace("-", "") + "D FP-MAIN-V" + version));
 
         public const byte Template = 0x01, Database = 0x02, Command = 0x0B;
 

@@ -23,7 +23,15 @@ namespace SharedCore
             {
                 request.ServerCertificateValidationCallback = HandleRemoteCertificateValidationCallback;
             }
-            return (HttpWebResponse)request.GetResponse();
+            try
+            {
+                return (HttpWebResponse)request.GetResponse();
+            }
+            catch (WebException e) when (e.InnerException?.InnerException is System.Security.Authentication.AuthenticationException)
+            {
+                // The phone's runtime reports a server certificate it does not trust as TrustFailure.
+                throw new WebException(e.Message, e, WebExceptionStatus.TrustFailure, null);
+            }
         }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 
 namespace Android.OS
@@ -60,7 +61,7 @@ namespace Android.OS
         }
     }
 
-    /// <summary>Free space of the disk under the path, or DeviceFile.FreeBytes when the device file sets it.</summary>
+    /// <summary>Free space of the disk under the path, or, when the device file sets FreeBytes, that less what the data folder holds.</summary>
     public sealed class StatFs : Java.Lang.Object
     {
         const long BlockSize = 4096;
@@ -68,7 +69,10 @@ namespace Android.OS
 
         public StatFs(string path)
         {
-            freeBytes = StandIn.Device.Current?.File.FreeBytes ?? new DriveInfo(Path.GetFullPath(path)).AvailableFreeSpace;
+            var device = StandIn.Device.Current;
+            freeBytes = device?.File.FreeBytes is long free
+                ? free - new DirectoryInfo(device.DataDir).EnumerateFiles("*", SearchOption.AllDirectories).Sum(f => f.Length)
+                : new DriveInfo(Path.GetFullPath(path)).AvailableFreeSpace;
         }
 
         public long BlockSizeLong => BlockSize;

@@ -21,7 +21,7 @@ namespace StandIn
         public int ScreenWidthPixels { get; set; } = 1080;
         public int ScreenHeightPixels { get; set; } = 2280;
         public float Density { get; set; } = 2.625f;
-        /// <summary>Free bytes StatFs reports; null reads the real disk.</summary>
+        /// <summary>Free bytes of the phone's storage before the app's data folder took its share (StatFs reports this less the folder's files); null reads the real disk.</summary>
         public long? FreeBytes { get; set; }
         /// <summary>Values put into the default SharedPreferences when the data folder is new.</summary>
         public Dictionary<string, JsonElement> Preferences { get; set; } = new Dictionary<string, JsonElement>();
