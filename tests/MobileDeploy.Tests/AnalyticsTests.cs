@@ -33,18 +33,8 @@ namespace MobileDeploy.Tests
             app.Send("tap url_button");
             app.Send("dialogtype " + settingUrl);
             app.Send("dialog OK");
-            app.WaitFor("wifiPrinterView.textLabel: \"" + model + "\"");
-            app.Send("tap " + model);
-            app.Send("tap titleBar.rightButton");
+            app.PickPrinter(model, "wifiPrinterView");
             app.WaitFor("button update_button: [UPDATE]");
-        }
-
-        static void Until(Func<bool> done, string what)
-        {
-            var until = DateTime.UtcNow.AddSeconds(60);
-            while (!done() && DateTime.UtcNow < until)
-                Thread.Sleep(200);
-            Assert.True(done(), what);
         }
 
         static List<Dictionary<string, string>> Records(TestDevice device)
@@ -81,15 +71,15 @@ namespace MobileDeploy.Tests
             app.Send("scroll scrollView");
             app.Send("tap goMainButton");
             ToMainPage(app, server.SettingFile("setting.json", "pkg.zip", "1"), "TD-2130N");
-            Until(() => Records(device).Count == 1, "Ready event");
+            AppHost.Until(() => Records(device).Count == 1, "Ready event");
             app.Send("tap update_button");
             app.WaitFor("button force_update_button");
-            Until(() => Records(device).Count == 2, "Update event");
+            AppHost.Until(() => Records(device).Count == 2, "Update event");
             for (int version = 2; version <= 9; version++)
                 NewVersion(app, server, version);
 
             // The tenth record rotates the file and uploads it.
-            Until(() => log.RecordsOf("client-11").Count == 10, "records on the log server");
+            AppHost.Until(() => log.RecordsOf("client-11").Count == 10, "records on the log server");
             Assert.Empty(Records(device));
             var records = log.RecordsOf("client-11");
             Assert.Equal(new[] { "Ready", "Update" }.Concat(Enumerable.Repeat("Ready", 8)), records.Select(r => r["action"]));
@@ -113,7 +103,7 @@ namespace MobileDeploy.Tests
             {
                 // Stored consent: written.
                 ToMainPage(app, server.SettingFile("setting.json", "pkg.zip", "1"), "TD-2130N");
-                Until(() => Records(device).Count == 1, "Ready event with consent");
+                AppHost.Until(() => Records(device).Count == 1, "Ready event with consent");
                 // Switched off: the next download is not written, nor after a restart.
                 app.Send("tap titleBar.rightButton");
                 app.Send("tap usageInformation");
@@ -133,7 +123,7 @@ namespace MobileDeploy.Tests
                 app.Send("toggle sendInfoAgree");
                 app.Send("tap titleBar.leftButton");
                 NewVersion(app, server, 4, true);
-                Until(() => Records(device).Count == 2, "Ready event after the switch");
+                AppHost.Until(() => Records(device).Count == 2, "Ready event after the switch");
             }
             Assert.Equal(new[] { "ChangeURL", "Verup" }, Records(device).Select(r => r["ready.downloadTrigger"]));
         }

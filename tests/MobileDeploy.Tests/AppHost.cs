@@ -78,6 +78,23 @@ namespace MobileDeploy.Tests
             return screen;
         }
 
+        /// <summary>On the printer search page: waits for the printer (in that printer view, when named), picks it and presses Done.</summary>
+        public string PickPrinter(string name, string view = null)
+        {
+            WaitFor((view == null ? "" : "label " + view + ".") + "textLabel: \"" + name + "\"");
+            Send("tap " + name);
+            return Send("tap titleBar.rightButton");
+        }
+
+        /// <summary>Waits (bounded) until the condition holds.</summary>
+        public static void Until(Func<bool> done, string what = null)
+        {
+            var until = DateTime.UtcNow.AddSeconds(60);
+            while (!done() && DateTime.UtcNow < until)
+                Thread.Sleep(200);
+            Assert.True(done(), what);
+        }
+
         string ReadScreen()
         {
             var text = new StringBuilder();

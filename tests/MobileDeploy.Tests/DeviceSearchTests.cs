@@ -23,13 +23,6 @@ namespace MobileDeploy.Tests
         static void Printers(TestDevice device, params (string id, string model, string firmware)[] printers) =>
             device.File["printers"] = printers.ToDictionary(p => p.id, p => (object)new { model = p.model, serial = "S-" + p.id, firmware = p.firmware });
 
-        static string PickAndDone(AppHost app, string name)
-        {
-            app.WaitFor("textLabel: \"" + name + "\"");
-            app.Send("tap " + name);
-            return app.Send("tap titleBar.rightButton");
-        }
-
         [Fact]
         public void AWifiPrinterIsPickedAndShownWithItsFirmware()
         {
@@ -39,7 +32,7 @@ namespace MobileDeploy.Tests
             Printers(device, ("td", "TD-2130N", "1.10"));
             using var app = device.Start();
             app.WaitFor("page: DeviceSearchPage");
-            PickAndDone(app, "TD-2130N");
+            app.PickPrinter("TD-2130N");
             var screen = app.WaitFor("Firmware version : 1.10");
             Assert.Contains("label device_name: \"TD-2130N\"", screen);
             Assert.Contains("image device_icon: img_td_2130n", screen);
@@ -68,7 +61,7 @@ namespace MobileDeploy.Tests
                 var screen = app.WaitFor("textLabel: \"RJ_4230B_5678\"");
                 Assert.DoesNotContain("QL-820NWB", screen);
                 Assert.DoesNotContain("RJ-2150", screen);
-                PickAndDone(app, "RJ-3050Ai_1234");
+                app.PickPrinter("RJ-3050Ai_1234");
                 screen = app.WaitFor("Firmware version : 1.05");
                 Assert.Contains("label device_name: \"RJ-3050Ai\"", screen);
                 Assert.Contains("image device_icon: img_rj_3050ai", screen);
@@ -92,14 +85,14 @@ namespace MobileDeploy.Tests
             Printers(device, ("pj", "PJ-773", "2.01"));
             using (var app = device.Start())
             {
-                PickAndDone(app, "PJ-773");
+                app.PickPrinter("PJ-773");
                 app.WaitFor("dialog: \"Cannot connect to PJ-773.\"");
                 Assert.Contains("page: DeviceSearchPage", app.Send("dialog OK"));
             }
             device.File["usbPermission"] = true;
             using (var app = device.Start())
             {
-                PickAndDone(app, "PJ-773");
+                app.PickPrinter("PJ-773");
                 Assert.Contains("label device_name: \"PJ-773\"", app.WaitFor("Firmware version : 2.01"));
             }
         }
@@ -118,7 +111,7 @@ namespace MobileDeploy.Tests
             Printers(device, ("rj", "RJ-4250WB", "1.02"));
             server.Files["pkg.blf"] = Blf.Setting("RJ-4250WB", Blf.Template, 7, new DateTime(2024, 5, 1));
             using var app = device.Start();
-            PickAndDone(app, Direct);
+            app.PickPrinter(Direct);
             app.WaitFor("dialog: \"" + Direct + "\"");
             app.Send("dialogtype 12345678");
             app.Send("dialog Connect");

@@ -62,7 +62,7 @@ namespace MobileDeploy.Tests
             again.Send("tap setUrlButton");
             again.Send("dialogtype " + server.SettingFile("other.json", "other.blf", "2"));
             again.Send("dialog OK");
-            Phone.Until(again, () => server.Requests.Contains("other.blf"));
+            AppHost.Until(() => server.Requests.Contains("other.blf"));
             again.WaitFor("button update_button: [UPDATE]");
             Assert.Equal(new[] { "other.blf" }, Files(Path.Combine(device.DataDir, "files", "sync")));
         }
@@ -209,18 +209,10 @@ namespace MobileDeploy.Tests
         /// <summary>On the printer search page (shown while none is selected): picks the USB printer and goes back to the Main page.</summary>
         public static void SelectPrinter(AppHost app)
         {
-            app.WaitFor("label usbPrinterView.textLabel: \"PJ-773\"");
-            app.Send("tap PJ-773");
-            app.Send("tap titleBar.rightButton");
+            app.PickPrinter("PJ-773", "usbPrinterView");
             app.WaitFor("page: MainPage");
         }
 
-        public static void Until(AppHost app, Func<bool> done)
-        {
-            for (int i = 0; i < 60 && !done(); i++)
-                app.Send("wait 1");
-            Assert.True(done());
-        }
     }
 
     /// <summary>An HTTPS server on a free loopback port whose self-signed certificate the phone does not trust.</summary>

@@ -62,7 +62,7 @@ namespace MobileDeploy.Tests
             app.WaitFor("page: InformationPage");
             app.Send("link " + Link(server.Url("b.json")));
             app.WaitFor("page: MainPage");
-            Phone.Until(app, () => server.Requests.Count(r => r == "pkg.blf") == 2);
+            AppHost.Until(() => server.Requests.Count(r => r == "pkg.blf") == 2);
             Assert.Contains("b.json", server.Requests);
         }
 

@@ -227,9 +227,7 @@ namespace MobileDeploy.Tests
         /// <summary>On the printer search page (shown while none is selected): picks the Bluetooth printer.</summary>
         public static void PickBluetooth(AppHost app)
         {
-            app.WaitFor("label bluetoothPrinterView.textLabel: \"RJ-4230B_5678\"");
-            app.Send("tap RJ-4230B_5678");
-            app.Send("tap titleBar.rightButton");
+            app.PickPrinter("RJ-4230B_5678", "bluetoothPrinterView");
             app.WaitFor("page: MainPage");
         }
 
