@@ -13,6 +13,7 @@ namespace MobileDeploy.Tests
             server.Files["hello.json"] = Encoding.UTF8.GetBytes("hello");
             server.SettingFile("a.json", "pkg.blf", "1");
             server.SettingFile("b.json", "pkg.blf", "2");
+            server.SettingFile("c.json", "pkg.blf", "3");
             return server;
         }
 
@@ -49,7 +50,7 @@ namespace MobileDeploy.Tests
         }
 
         [Fact]
-        public void ASharedLinkIsStoredAndOpenedAtStartAndWhileRunning()
+        public void ASharedLinkIsStoredAndOpenedAtStartAndWhileRunningOnAnyPage()
         {
             using var server = Server();
             using var device = Phone.New();
@@ -64,6 +65,13 @@ namespace MobileDeploy.Tests
             app.WaitFor("page: MainPage");
             AppHost.Until(() => server.Requests.Count(r => r == "pkg.blf") == 2);
             Assert.Contains("b.json", server.Requests);
+
+            // While the Main page shows, it downloads the new file when the app comes back to the front.
+            app.WaitFor("button update_button: [UPDATE]");
+            app.Send("link " + Link(server.Url("c.json")));
+            AppHost.Until(() => server.Requests.Count(r => r == "pkg.blf") == 3);
+            Assert.Contains("c.json", server.Requests);
+            app.WaitFor("button update_button: [UPDATE]");
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace StandIn
         /// <summary>The app's activity that is resumed now, or null (none left, app stopped, or a system screen on top).</summary>
         public static Activity Current => Read(() => stack.LastOrDefault(a => a.State == ActivityState.Resumed && a is not SystemActivity));
 
-        /// <summary>The app activity last created or resumed, while not destroyed (what Platform.CurrentActivity gives).</summary>
+        /// <summary>The app activity last created or resumed (what Platform.CurrentActivity gives); another activity's destruction leaves it.</summary>
         public static Activity LastActive { get; private set; }
 
         /// <summary>The intent of the system screen (Settings...) on top of the app, or null.</summary>
@@ -202,8 +202,6 @@ namespace StandIn
             stack.Remove(activity);
             activity.PerformDestroy();
             activity.State = ActivityState.Destroyed;
-            if (LastActive == activity)
-                LastActive = null;
         }
 
         /// <summary>A screen of the phone's own (Settings, a browser), started by an intent no app activity takes.</summary>
