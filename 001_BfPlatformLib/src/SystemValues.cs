@@ -43,7 +43,7 @@ namespace BfPlatformLib
             log["common.appId"] = InternalBfPlatformLibrary.AppId;
             log["common.appVersion"] = InternalBfPlatformLibrary.AppVersion;
             // Logged time is UTC, second precision.
-            log["common.loggedAt"] = DateTime.UtcNow.ToString("yyyy/MM/dd HH:mm:ss");
+            log["common.loggedAt"] = DateTime.UtcNow.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
             log["common.logVersion"] = InternalBfPlatformLibrary.LogVersion;
 
             // A caller-supplied trackId is kept; otherwise a new one is generated per record.

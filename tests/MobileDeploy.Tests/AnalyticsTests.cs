@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.Json;
 using Xunit;
 
@@ -65,6 +66,8 @@ namespace MobileDeploy.Tests
             using var server = new TestServer();
             server.Files["pkg.zip"] = Blf.Zip(("t.blf", Blf.Setting("TD-2130N", Blf.Template, 7, new DateTime(2024, 1, 1))));
             using var device = Phone("TD-2130N", "1.10", log, eula: false);
+            // A Thai phone counts years in the Buddhist calendar; the logged time keeps the Gregorian year.
+            device.File["locale"] = "th-TH";
             using var app = device.Start();
             // The EULA page's OK gives the consent.
             app.WaitFor("page: EULAPage");
@@ -89,6 +92,7 @@ namespace MobileDeploy.Tests
             Assert.Equal(new[] { "action", "update.filesCount", "update.filesType", "update.interface", "update.modelName", "update.type" }, Keys(records[1]));
             Assert.Equal(new[] { "Normal", "TD-2130N", "Wifi", "1", "Files" },
                 new[] { "update.type", "update.modelName", "update.interface", "update.filesCount", "update.filesType" }.Select(k => records[1][k]));
+            Assert.All(records, r => Assert.InRange(DateTime.ParseExact(r["common.loggedAt"], "yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture).Year, DateTime.UtcNow.Year - 1, DateTime.UtcNow.Year));
             Assert.All(records, r => Assert.Equal(("MobileDeploy", "1.0", "client-11", "127.0.0.1"),
                 (r["common.appId"], r["common.appVersion"], r["common.terminal.clientId"], r["common.terminal.ipAddress"])));
         }
