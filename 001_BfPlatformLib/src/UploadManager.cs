@@ -134,10 +134,13 @@ namespace BfPlatformLib
                 {
                     ipAddr = "Unknown";
                 }
-                // Reading stops at the first empty line, so anything after a blank line is not
-                // uploaded.
-                while (!string.IsNullOrEmpty(line = reader.ReadLine()))
+                // Reading continues to the end of the file; blank lines are skipped.
+                while ((line = reader.ReadLine()) != null)
                 {
+                    if (line.Length == 0)
+                    {
+                        continue;
+                    }
                     // Lines are rewritten with the stream writer's default line ending and UTF-8.
                     sWriter.WriteLine(line.Replace("___IPADDRESS_FOR_REPLACE___", ipAddr));
                     sWriter.Flush();
