@@ -250,11 +250,11 @@ namespace MobileDeploy.Droid
                 return null;
             }
 
-            // An immutable PendingIntent is used because newer Android versions require the
-            // mutability to be stated explicitly.
-            var flags = PendingIntentFlags.Immutable; 
+            // A mutable PendingIntent is used so the system can add the permission result, and
+            // newer Android versions require the mutability to be stated explicitly.
+            var flags = PendingIntentFlags.Mutable;
 
-            PendingIntent usbPermissionPendingIntent = PendingIntent.GetBroadcast(ApplicationContext.Context, 0, new Intent(ACTION_USB_PERMISSION), flags);
+            PendingIntent usbPermissionPendingIntent = PendingIntent.GetBroadcast(ApplicationContext.Context, 0, new Intent(ACTION_USB_PERMISSION).SetPackage(ApplicationContext.Context.PackageName), flags);
             // The permission request is made up front so the user can grant it while the device
             // list is shown. The result is not awaited here.
             usbManager.RequestPermission(deviceDetail, usbPermissionPendingIntent);
@@ -606,9 +606,9 @@ namespace MobileDeploy.Droid
                 return true;
             }
 
-            var flags = PendingIntentFlags.Immutable; 
+            var flags = PendingIntentFlags.Mutable;
 
-            PendingIntent usbPermissionPendingIntent = PendingIntent.GetBroadcast(ApplicationContext.Context, 0, new Intent(ACTION_USB_PERMISSION), flags);
+            PendingIntent usbPermissionPendingIntent = PendingIntent.GetBroadcast(ApplicationContext.Context, 0, new Intent(ACTION_USB_PERMISSION).SetPackage(ApplicationContext.Context.PackageName), flags);
             usbManager.RequestPermission(deviceDetail, usbPermissionPendingIntent);
 
             // The HandlerThread is started here and is never quit in this method.

@@ -25,6 +25,7 @@ namespace Android.Content
         public Resources Resources { get; } = new Resources();
         public Java.IO.File FilesDir => AppDir("files");
         public Java.IO.File CacheDir => AppDir("cache");
+        public string PackageName => StandIn.AppResources.PackageName;
 
         static Java.IO.File AppDir(string name)
         {
@@ -87,6 +88,8 @@ namespace Android.Content
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
+        /// <summary>Limits the intent to one app's receivers; the stand-in phone runs only this app.</summary>
+        public Intent SetPackage(string packageName) => this;
 
         internal void FillIn(Intent other)
         {
