@@ -165,8 +165,13 @@ namespace MobileDeploy.Droid
 					try
 					{
 						progressdialog = ProgressDialogFragment.Create(msg);
+						var created = progressdialog;
 						progressdialog.DismissAction = delegate
 						{
+							if (progressdialog != created)
+							{
+								return;
+							}
 							progressdialog = null;
 							IsProgressDialogShowing = false;
 						};
@@ -236,6 +241,15 @@ namespace MobileDeploy.Droid
 			}));
 			dialog = builder.Create();
 			dialog.SetCanceledOnTouchOutside(false);
+			dialog.DismissEvent += delegate
+			{
+				tcs.TrySetResult(new EntryAlertResult
+				{
+					PressedButtonTitle = cancel,
+					Result = DialogService.CommonDialogButtonType.Negative,
+					Text = editText.Text
+				});
+			};
 			editText.TextChanged += (object sender, Android.Text.TextChangedEventArgs arg) =>
 			{
 				dialog.GetButton(-1).Enabled = !string.IsNullOrEmpty(editText.Text);
