@@ -71,10 +71,9 @@ namespace MobileDeploy.Droid
             var inputStream = StorageService.OpenRead(zipFile);
             try
             {
-                using (var zipInput = new ZipInputStream(inputStream))
+                using (var zipInput = new ZipInputStream(inputStream, StringCodec.FromCodePage(StorageService.GetUTF8CodePage())))
                 {
                     // important - ZipEntry did not support UTF-8 entry names.
-                    StringCodec.FromCodePage(StorageService.GetUTF8CodePage());
 
                     ZipEntry entry;
                     while ((entry = zipInput.GetNextEntry()) != null)
