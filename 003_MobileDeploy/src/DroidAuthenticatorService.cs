@@ -113,6 +113,7 @@ namespace MobileDeploy
                 if (contents == null)
                 {
                     LocalSaveService.RemoveValueByKey(DriveUtil.AccessContentKey);
+                    return null;
                 }
                 var accessStream = JsonConvert.DeserializeObject<AccessContent>(contents);
                 DriveUtil.SaveAccessContentToLocal(accessStream);
@@ -181,8 +182,16 @@ namespace MobileDeploy
                 var accounts = await GetOneDrivePCA().GetAccountsAsync();
                 if (accounts.Any())
                 {
-                    var result = await GetOneDrivePCA().AcquireTokenSilent(DriveUtil.OneDriveScopes, accounts.FirstOrDefault()).ExecuteAsync();
-                    return result.AccessToken;
+                    try
+                    {
+                        var result = await GetOneDrivePCA().AcquireTokenSilent(DriveUtil.OneDriveScopes, accounts.FirstOrDefault()).ExecuteAsync();
+                        return result.AccessToken;
+                    }
+                    catch (MsalUiRequiredException)
+                    {
+                        var result = await GetOneDrivePCA().AcquireTokenInteractive(DriveUtil.OneDriveScopes).WithUseEmbeddedWebView(true).ExecuteAsync();
+                        return result.AccessToken;
+                    }
                 }
                 else
                 {
