@@ -69,9 +69,9 @@ namespace SharedCore
                 if (Microsoft.Maui.Devices.DeviceInfo.Platform == Microsoft.Maui.Devices.DevicePlatform.iOS)
                 {
                     var now = DateTime.Now;
-                    while (file.Size != fileStream.Length)
+                    while (file.Size != fileStream.Length && !IsDownloadComplete(fileStream))
                     {
-                        System.Threading.Thread.Sleep(1000);
+                        await Task.Delay(1000);
                         if (DateTime.Compare(now.AddMilliseconds(Timeout), DateTime.Now) < 0)
                             return new ResponseInfo { ResponseCode = ResponseCode.Timeout };
                     }
