@@ -236,13 +236,20 @@ namespace SharedCore
             {
 
 
-                return File.Open(path, FileMode.Open);
+                return File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             }
             catch (Exception e)
             {
                 if (e.Message.Contains("Sharing violation on path"))
                 {
-                    return OpenRead(path);
+                    try
+                    {
+                        return File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    }
+                    catch
+                    {
+                        return null;
+                    }
                 }
                 return null;
             }
@@ -311,7 +318,7 @@ namespace SharedCore
             {
                 using (stream)
                 {
-                    using (FileStream outStream = new FileStream(dstFilePath, FileMode.OpenOrCreate, FileAccess.Write))
+                    using (FileStream outStream = new FileStream(dstFilePath, FileMode.Create, FileAccess.Write))
                     {
                         byte[] data = new byte[DefaultBufferSize];
                         while (true)
