@@ -24,6 +24,7 @@ namespace MobileDeploy
         public StackLayout leftItem;
         public Grid leftGrid;
         public Label titleLabel;
+        private bool leftOpacityBound;
 
 		/// <summary>
 		/// Needs Application.Current with a "titleLabelColor" Color resource already loaded, since
@@ -211,8 +212,15 @@ namespace MobileDeploy
 
 			leftButton.OnUnPressed += (s, e) =>
 			{
-				leftIcon.Opacity = 1;
-				leftLabel.Opacity = 1;
+				if (leftOpacityBound)
+				{
+					SetLeftButtonOpacityBinding();
+				}
+				else
+				{
+					leftIcon.Opacity = 1;
+					leftLabel.Opacity = 1;
+				}
 			};
 
 			// The button is added after the item, so it sits on top in the same cell and takes
@@ -264,6 +272,7 @@ namespace MobileDeploy
 				new Binding("IsEnabled", BindingMode.Default, new TitleButtonOpacityConverter(), source:leftButton));
 			leftLabel.SetBinding(VisualElement.OpacityProperty,
 				new Binding("IsEnabled", BindingMode.Default, new TitleButtonOpacityConverter(), source: leftButton));
+			leftOpacityBound = true;
 		}
 
         public void SetRightLeftButtonOpacityBinding()
