@@ -26,6 +26,7 @@ namespace MobileDeploy.Droid
     {
         private static AlertDialog dialog;
         private static ProgressDialogFragment progressdialog;
+        private static Action cancelEntry;
 
         public bool IsProgressDialogShowing { get; private set; }
 
@@ -62,10 +63,11 @@ namespace MobileDeploy.Droid
 
                 try
                 {
-                    progressdialog = ProgressDialogFragment.Create(msg);
+                    var created = ProgressDialogFragment.Create(msg);
+                    progressdialog = created;
                     // If the fragment is dismissed by the system, this keeps the static reference
                     // and the showing flag from staying stale.
-                    progressdialog.DismissAction = () => { progressdialog = null; IsProgressDialogShowing = false; };
+                    progressdialog.DismissAction = () => { if (progressdialog == created) { progressdialog = null; IsProgressDialogShowing = false; } };
 
                     FragmentManager manager = MainActivity.ActivityContext.GetFragmentManager();
                     progressdialog.Show(manager, TagProgressDialog);
@@ -103,8 +105,8 @@ namespace MobileDeploy.Droid
             {
                 dialog = null;
                 // Each path completes the task once. Dismissing through DismissDialogIfShowing
-                // fires neither a button nor the cancel listener, so a task that is still waiting
-                // never completes.
+                // fires neither a button nor the cancel listener, so it completes a waiting task
+                // through cancelEntry.
                 tcs.SetResult(new DialogService.EntryAlertResult() { PressedButtonTitle = cancel, Result = DialogService.CommonDialogButtonType.Negative, Text = editText.Text });
             });
             builder.SetPositiveButton(accept, (o, e) =>
@@ -118,6 +120,7 @@ namespace MobileDeploy.Droid
                 tcs.SetResult(new DialogService.EntryAlertResult() { PressedButtonTitle = cancel, Result = DialogService.CommonDialogButtonType.Negative, Text = editText.Text });
             }));
 
+            cancelEntry = () => tcs.TrySetResult(new DialogService.EntryAlertResult() { PressedButtonTitle = cancel, Result = DialogService.CommonDialogButtonType.Negative, Text = editText.Text });
             dialog = builder.Create();
             dialog.SetCanceledOnTouchOutside(false);
 
@@ -200,6 +203,8 @@ namespace MobileDeploy.Droid
                     // first closes the one before it and any progress dialog.
                     dialog.Dismiss();
                     dialog = null;
+                    cancelEntry?.Invoke();
+                    cancelEntry = null;
                 }
             }
 
