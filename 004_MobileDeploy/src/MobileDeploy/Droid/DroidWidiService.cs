@@ -36,10 +36,6 @@ namespace MobileDeploy.Droid
         private static NetworkCallback networkCallback = null;
         private static readonly ConnectivityManager connectivityManager = (ConnectivityManager)Android.App.Application.Context.GetSystemService(Context.ConnectivityService);
         /// <summary>
-        /// Shared by every GetCurrentConnectSsid call. Each Set releases one waiter.
-        /// </summary>
-        private static readonly AutoResetEvent signal = new AutoResetEvent(false);
-        /// <summary>
         /// CheckSSID counts a link as up only when one of its addresses has prefix length 24.
         /// </summary>
         private const int IPv4Length = 24;
@@ -84,7 +80,10 @@ namespace MobileDeploy.Droid
                     var preSsid = GetCurrentConnectSsid();
                     LocalSaveService.SaveStringSettings(PreConnectedSsidKey, preSsid);
                     //断开原有WiFi
-                    Disconnect(preSsid);
+                    if ((int)Build.VERSION.SdkInt >= 29)
+                    {
+                        Disconnect(preSsid);
+                    }
 
                     // From API 29 the network is requested with a specifier instead of being added
                     // to the configured networks.
@@ -255,6 +254,7 @@ namespace MobileDeploy.Droid
             if ((int)Build.VERSION.SdkInt >= 31)
             {
                 string ssid = null;
+                var done = new ManualResetEvent(false);
                 var request = new NetworkRequest.Builder()
                    .AddTransportType(TransportType.Wifi)
                    .Build();
@@ -264,17 +264,17 @@ namespace MobileDeploy.Droid
                     {
                         var wifiInfo = capabilities?.TransportInfo as WifiInfo;
                         ssid = wifiInfo?.SSID;
-                        signal.Set();
+                        done.Set();
                     }),
                     NetworkUnavailable = new Action(() =>
                     {
-                        signal.Set();
+                        done.Set();
                     })
                 };
                 connectivityManager.RequestNetwork(request, networkCallback, NetworkCheckTimeout);
                 // Waits without its own timeout. It relies on the request timeout raising
                 // OnUnavailable.
-                signal.WaitOne();
+                done.WaitOne();
                 connectivityManager.UnregisterNetworkCallback(networkCallback);
 
                 return ssid;
