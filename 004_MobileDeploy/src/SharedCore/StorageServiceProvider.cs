@@ -149,9 +149,9 @@ namespace SharedCore
 
             try
             {
-                // CompareTo equals zero only when the attributes are exactly Directory, so a
-                // folder carrying other flags as well is reported as a file.
-                if (File.GetAttributes(path).CompareTo(FileAttributes.Directory) == 0)
+                // Only the Directory flag is tested, so a folder carrying other flags as well is
+                // still reported as a folder.
+                if ((File.GetAttributes(path) & FileAttributes.Directory) == FileAttributes.Directory)
                 {
                     return false;
                 }
@@ -175,8 +175,8 @@ namespace SharedCore
 
             try
             {
-                // Same exact match as in IsFile; a missing path throws and so yields false.
-                if (File.GetAttributes(path).CompareTo(FileAttributes.Directory) == 0)
+                // Same flag test as in IsFile; a missing path throws and so yields false.
+                if ((File.GetAttributes(path) & FileAttributes.Directory) == FileAttributes.Directory)
                 {
                     bExisted = Directory.Exists(path);
                 }
@@ -202,7 +202,7 @@ namespace SharedCore
 
             try
             {
-                if (File.GetAttributes(path).CompareTo(FileAttributes.Directory) == 0)
+                if ((File.GetAttributes(path) & FileAttributes.Directory) == FileAttributes.Directory)
                 {
                     // Non-recursive, so a folder with contents is left in place and the error is
                     // swallowed.
@@ -272,15 +272,22 @@ namespace SharedCore
 
             try
             {
-                return File.Open(path, FileMode.Open);
+                return File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read);
             }
             catch (Exception ex)
             {
-                // A sharing violation is retried at once with no delay or limit, so a file that
-                // stays locked keeps recursing.
+                // A sharing violation is retried once, also allowing other writers; a file that
+                // stays locked gives null.
                 if (ex.Message.Contains("Sharing violation on path"))
                 {
-                    return OpenRead(path);
+                    try
+                    {
+                        return File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    }
+                    catch
+                    {
+                        return null;
+                    }
                 }
                 return null;
             }
