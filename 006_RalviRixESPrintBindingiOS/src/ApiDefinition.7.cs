@@ -6,7 +6,6 @@ using UIKit;
 
 namespace RalviRix.ESPrint.Binding.iOS {
 	// @interface EPResendAgent : NSObject
-	[Model]
 	[BaseType (typeof(NSObject))]
 	[DisableDefaultCtor]
 	interface EPResendAgent {
@@ -185,7 +184,7 @@ namespace RalviRix.ESPrint.Binding.iOS {
 
 		// @property (nonatomic, getter=isCoolingDelayEnabled) BOOL coolingDelayEnabled;
 		[Export ("coolingDelayEnabled")]
-		bool CoolingDelayEnabled { get; set; }
+		bool CoolingDelayEnabled { [Bind ("isCoolingDelayEnabled")] get; set; }
 
 		// @property (assign, nonatomic) DENSITY density;
 		[Export ("density", ArgumentSemantic.Assign)]
