@@ -174,14 +174,14 @@ namespace RalviRix.ESPrint.Binding.iOS {
 		// Properties
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool CoolingDelayEnabled {
-			// The native getter is named isCoolingDelayEnabled, but the plain selector name still
-			// resolves through the property.
-			[Export ("coolingDelayEnabled")]
+			// The native getter is named isCoolingDelayEnabled, so that is the selector sent
+			// here.
+			[Export ("isCoolingDelayEnabled")]
 			get {
 				if (IsDirectBinding) {
-					return Messaging.bool_objc_msgSend(this.Handle, Selector.GetHandle ("coolingDelayEnabled"));
+					return Messaging.bool_objc_msgSend(this.Handle, Selector.GetHandle ("isCoolingDelayEnabled"));
 				} else {
-					return Messaging.bool_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle ("coolingDelayEnabled"));
+					return Messaging.bool_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle ("isCoolingDelayEnabled"));
 				}
 			}
 			[Export ("setCoolingDelayEnabled:")]
