@@ -8,7 +8,7 @@ namespace RalviRix.ESPrint.Binding.iOS {
     /// </summary>
     [BaseType (typeof(NSObject))]
     [Protocol]
-    interface IPrintSettingsDelegate {
+    partial interface IPrintSettingsDelegate {
 		/// <summary>
 		/// Abstract makes every member required, so an implementing class must provide all of them,
 		/// including each string getter.
