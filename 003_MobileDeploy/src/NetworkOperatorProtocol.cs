@@ -1,14 +1,47 @@
 namespace MobileDeploy
 {
     /// <summary>
-    /// A struct, so callers get a copy. Changing the returned value does not affect the operator's
-    /// stored state.
+    /// Results of network operations. The spelling InvailedURL is part of the name.
     /// </summary>
-    public struct DownLoadResultInfo
+    public enum MobileDeployNetworkErrorCode
     {
-        public NetworkOperatorState State { get; set; }
-        public MobileDeployNetworkErrorCode ErrCode { get; set; }
-        public string DownloadFilePath { get; set; }
+        Success,
+        Unavailable,
+        Timeout,
+        InvailedURL,
+        Internal,
+        HttpsCertificateError,
+        HttpsCertificateRejectError,
+        // No connection at all; callers treat it as Unavailable.
+        NetworkNotConnect = Unavailable,
+    }
 
+    public interface NetworkOperatorProtocol
+    {
+        /// <summary>
+        /// Determines whether this instance is connected network.
+        /// </summary>
+        /// <returns><c>true</c> if this instance is connected network; otherwise, <c>false</c>.</returns>
+        bool IsConnectedNetwork();
+
+        /// <summary>
+        /// Determines whether this instance is downloading.
+        /// </summary>
+        /// <returns><c>true</c> if this instance is downloading; otherwise, <c>false</c>.</returns>
+        bool Downloading();
+
+        /// <summary>
+        /// Downloads the setting files.
+        /// </summary>
+        /// <returns>The setting files.</returns>
+        /// <param name="url">URL.</param>
+        DownLoadResultInfo DownloadSettingFiles(string url);
+
+        /// <summary>
+        /// Starts the downloading.
+        /// </summary>
+        /// <returns>The downloading.</returns>
+        /// <param name="url">URL.</param>
+        DownLoadResultInfo DownloadUpdateFiles(string url);
     }
 }
