@@ -21,14 +21,14 @@ namespace MobileDeploy
             bluetoothPrinterView.Init(core);
             titleBar.RightLeftItemCommand = new Command(() =>
             {
-                if (!TapLockExtensions.AcquireTapLock())
+                if (!TapLockExtensions.IsTapLocked())
                 {
                     SearchDevices();
                 }
             });
             titleBar.RightItemCommand = new Command(() =>
             {
-                if (!TapLockExtensions.AcquireTapLock())
+                if (!TapLockExtensions.IsTapLocked())
                 {
                     OnClickDoneButton();
                 }

@@ -50,16 +50,16 @@ namespace MobileDeploy
         {
             titleBar.RightLeftItemCommand = new Command(() =>
             {
-                // AcquireTapLock returns true while an earlier tap still holds the lock, so
+                // IsTapLocked returns true while an earlier tap still holds the lock, so
                 // repeated fast taps are dropped.
-                if (TapLockExtensions.AcquireTapLock()) return;
+                if (TapLockExtensions.IsTapLocked()) return;
 
                 OnClickRefreshButton(null, EventArgs.Empty);
             });
 
             titleBar.RightItemCommand = new Command(() =>
             {
-                if (TapLockExtensions.AcquireTapLock()) return;
+                if (TapLockExtensions.IsTapLocked()) return;
 
                 OnClickDoneButton();
             }, () => isDoneButtonEnable);
@@ -257,7 +257,7 @@ namespace MobileDeploy
         {
             // Every path returns true, so the system back action is always consumed and never pops
             // the page by itself.
-            if (TapLockExtensions.AcquireTapLock()) return true;
+            if (TapLockExtensions.IsTapLocked()) return true;
 
             if (!isDoneButtonEnable && devicePageCore.HasSelectedDevice())
             {

@@ -13,7 +13,7 @@ namespace MobileDeploy
             InitializeComponent();
             goMainButton.Clicked += async (sender, e) =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

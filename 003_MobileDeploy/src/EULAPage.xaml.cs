@@ -80,7 +80,7 @@ namespace MobileDeploy
         {
             // A true result means another tap already holds the lock, so this tap is dropped and
             // nothing is saved or pushed twice.
-            if (TapLockExtensions.AcquireTapLock()) return;
+            if (TapLockExtensions.IsTapLocked()) return;
 
             // Consent and the agreement are saved before navigating, so they are stored even if
             // navigation fails.

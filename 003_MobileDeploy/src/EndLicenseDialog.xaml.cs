@@ -12,7 +12,7 @@ namespace MobileDeploy
             InitializeComponent();
             titleBar.RightItemCommand = new Command(async () =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

@@ -13,7 +13,7 @@ namespace MobileDeploy
             NavigationPage.SetHasNavigationBar(this, false);
             titleBar.LeftItemCommand = new Command(async () =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

@@ -56,7 +56,7 @@ namespace MobileDeploy
         private void OnClickWebButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 // A true result drops this tap, so repeated or held taps do not run the action
                 // again.
@@ -72,7 +72,7 @@ namespace MobileDeploy
         private async void OnClickEndLicenseButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -86,7 +86,7 @@ namespace MobileDeploy
         private async void OnClickVersionButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -100,7 +100,7 @@ namespace MobileDeploy
         private async void OnClickUsageInformationButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -114,7 +114,7 @@ namespace MobileDeploy
         private async void OnClickLicenceButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -128,7 +128,7 @@ namespace MobileDeploy
         private async void OnClickBackButton(object sender, System.EventArgs e)
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -160,7 +160,7 @@ namespace MobileDeploy
         private void OnClickSetUrlButton()
         {
             // ボタン長押しロック
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }

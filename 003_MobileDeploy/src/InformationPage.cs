@@ -58,9 +58,9 @@ namespace MobileDeploy
 		}
 
 		private void OnClickWebButton() {
-			// A true result from AcquireTapLock means the tap is dropped, so rapid repeated taps
+			// A true result from IsTapLocked means the tap is dropped, so rapid repeated taps
 			// do not open or push twice.
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -70,7 +70,7 @@ namespace MobileDeploy
 								
 		private async void OnClickEndLicenseButton()
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -80,7 +80,7 @@ namespace MobileDeploy
 		}
 		private async void OnClickVersionButton()
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -91,7 +91,7 @@ namespace MobileDeploy
 
 		private async void OnClickUsageInformationButton()
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -102,7 +102,7 @@ namespace MobileDeploy
 
 		private async void OnClickLicenceButton()
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -117,7 +117,7 @@ namespace MobileDeploy
 		/// </summary>
 		private async void OnClickBackButton(object sender, EventArgs e)
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -141,7 +141,7 @@ namespace MobileDeploy
 		/// </summary>
 		private void OnClickSetUrlButton()
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}

@@ -29,7 +29,7 @@ namespace MobileDeploy
             titleBar.RightItemCommand = new Xamarin.Forms.Command<EventArgs>((obj) => {
                 // A true result makes the handler return at once; the same check guards the
                 // address button.
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }
@@ -46,7 +46,7 @@ namespace MobileDeploy
 
             Xamarin.Forms.TapGestureRecognizer tapUrlBtn = new Xamarin.Forms.TapGestureRecognizer();
             tapUrlBtn.Tapped += (sender, arg) => {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

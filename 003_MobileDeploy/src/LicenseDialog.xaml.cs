@@ -16,7 +16,7 @@ namespace MobileDeploy
             }
             titleBar.RightItemCommand = new Command(async () =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

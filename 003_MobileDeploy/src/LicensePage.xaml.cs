@@ -55,7 +55,7 @@ namespace MobileDeploy
         {
             // A true result means another tap already holds the lock, so this tap is dropped to
             // avoid popping twice.
-            if (TapLockExtensions.AcquireTapLock()) return;
+            if (TapLockExtensions.IsTapLocked()) return;
 
             await Navigation.PopAsync();
         }

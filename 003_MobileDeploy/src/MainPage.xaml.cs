@@ -62,7 +62,7 @@ namespace MobileDeploy
             {
                 // A true result means another tap already holds the lock, so this tap is dropped
                 // to prevent double navigation.
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }
@@ -82,7 +82,7 @@ namespace MobileDeploy
 
             titleBar.LeftItemCommand = new Command<EventArgs>(obj =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }
@@ -271,7 +271,7 @@ namespace MobileDeploy
         /// <param name="e">イベント</param>
         private void Update_Button_Clicked(object sender, EventArgs e)
         {
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -285,7 +285,7 @@ namespace MobileDeploy
         /// <param name="e">イベント</param>
         private async void Force_Update_Button_Clicked(object sender, EventArgs e)
         {
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }
@@ -318,7 +318,7 @@ namespace MobileDeploy
         /// <param name="e">イベント</param>
         private void Download_Button_Clicked(object sender, EventArgs e)
         {
-            if (TapLockExtensions.AcquireTapLock())
+            if (TapLockExtensions.IsTapLocked())
             {
                 return;
             }

@@ -26,7 +26,7 @@ namespace MobileDeploy
 
 		private async void OnClickBackButton(object sender, EventArgs e)
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}

@@ -16,7 +16,7 @@ namespace MobileDeploy
         /// True when an earlier tap still holds the lock (the caller drops this tap); otherwise
         /// takes the lock for a short time and returns false.
         /// </summary>
-        public static bool AcquireTapLock()
+        public static bool IsTapLocked()
         {
             lock (sync)
             {

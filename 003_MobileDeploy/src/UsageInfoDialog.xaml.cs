@@ -15,7 +15,7 @@ namespace MobileDeploy
             sendInfoAgree.Toggled += (sender, e) => pageCore.SaveAgreeSend(e.Value);
             titleBar.RightItemCommand = new Command(async () =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }

@@ -37,7 +37,7 @@ namespace MobileDeploy
 
 		private async void OnClickBackButton(object sender, EventArgs e)
 		{
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}
@@ -55,7 +55,7 @@ namespace MobileDeploy
 		}
 
 		private async void PrivacyPolicy_Clicked(){
-			if (TapLockExtensions.AcquireTapLock())
+			if (TapLockExtensions.IsTapLocked())
 			{
 				return;
 			}

@@ -14,7 +14,7 @@ namespace MobileDeploy
                 " (" + AppOperateService.GetVersionCode() + ")";
             titleBar.RightItemCommand = new Command(async () =>
             {
-                if (TapLockExtensions.AcquireTapLock())
+                if (TapLockExtensions.IsTapLocked())
                 {
                     return;
                 }
