@@ -174,14 +174,14 @@ namespace MobileDeploy
                 return false;
             }
             bool isOk = false;
-            int avgTime = 0;
+            int aheadMilliseconds = 0;
             // Size is in KB with a floor of 1, so an empty or missing file still gives a positive
             // wait.
             double fileSize = StorageService.GetFileSize(path) / 1024.0;
             fileSize = (fileSize < 1) ? 1 : fileSize;
             // Expected transfer time in seconds. For example, 2048 KB at a speed of 512 gives 4 s.
-            double avgSecond = fileSize / MasterDeviceInfo.GetTransferSpeed(deviceInfo);
-            DateTime statTime = DateTime.Now;
+            double expectedSeconds = fileSize / MasterDeviceInfo.GetTransferSpeed(deviceInfo);
+            DateTime startTime = DateTime.Now;
             switch(type)
             {
                 case SendFileType.Firm:
@@ -197,16 +197,16 @@ namespace MobileDeploy
             DateTime endTime = DateTime.Now;
             // Milliseconds the send finished ahead of that expected time. It is negative when the
             // send took longer, and then it adds nothing to the wait.
-            avgTime = (int)(avgSecond * 1000 - (endTime.Subtract(statTime).TotalMilliseconds));
+            aheadMilliseconds = (int)(expectedSeconds * 1000 - (endTime.Subtract(startTime).TotalMilliseconds));
             // The wait is only on Android, only after a successful send, and only over Wifi or
             // WirelessDirect. It blocks the calling thread.
             if (Device.RuntimePlatform.Equals(Device.Android) && isOk && DeviceService.IsNetworkInterface(deviceInfo.Interface))
             {
                 //根据数据大小增加时间，如果5000KB时，至少再加5秒
                 double delayTime = fileSize > 5000 ? 5000 : fileSize;
-                if (avgTime > 0)
+                if (aheadMilliseconds > 0)
                 {
-                    delayTime += avgTime;
+                    delayTime += aheadMilliseconds;
                 }
                 Task.Delay((int)delayTime).Wait();
             }

@@ -122,8 +122,8 @@ namespace MobileDeploy
                     result.BfReadyInfo.IsDownloadSettingFile = true;
                     if (settingResult.ErrCode != MobileDeployNetworkErrorCode.Success)
                     {
-                        var annSyncFolderState = this.CheckSyncFolder();
-                        return this.GetDownloadSettingFileStateResult(annSyncFolderState, settingResult.ErrCode, result);
+                        var syncFolderState = this.CheckSyncFolder();
+                        return this.GetDownloadSettingFileStateResult(syncFolderState, settingResult.ErrCode, result);
                     }
 
                     this.SettingInfo = this.fileOperator.ParseSettingFile(StorageService.OpenRead(settingResult.DownloadFilePath));
@@ -635,17 +635,17 @@ namespace MobileDeploy
         private void UpdateTransferHistory()
         {
             var selectDevice = this.deviceOperator.GetSelectedDevice();
-            var curverison = this.historyOperator.GetCurrentSyncFolderVersion(string.Empty);
-            if (string.IsNullOrEmpty(curverison))
+            var currentVersion = this.historyOperator.GetCurrentSyncFolderVersion(string.Empty);
+            if (string.IsNullOrEmpty(currentVersion))
             {
-                curverison = "1.0.0";
+                currentVersion = "1.0.0";
             }
 
             this.historyOperator.UpdateHistory(
                 selectDevice.CurrentDevice.ModelName,
                 selectDevice.SerialNo,
                 this.GetSettingFileUrl(),
-                curverison);
+                currentVersion);
         }
 
         private bool NeedWaitDeviceReboot(FileInfo firmInfo, IEnumerable<FileInfo> files, string uploadUrl)

@@ -173,8 +173,8 @@ namespace MobileDeploy.Droid
             var filePath = StorageService.CreateFilePath(StorageService.GetSettingsFolder(), RebootFileName);
             if (StorageService.Exist(filePath)) return filePath;
             
-            FileOperator fieldOp = new FileOperator();
-            if (fieldOp.SaveFile(stream ,filePath) != FileOperatorErrorCode.Success)
+            FileOperator fileOperator = new FileOperator();
+            if (fileOperator.SaveFile(stream ,filePath) != FileOperatorErrorCode.Success)
             {
                 StorageService.Delete(filePath);
                 return "";
@@ -188,8 +188,8 @@ namespace MobileDeploy.Droid
             var filePath = StorageService.CreateFilePath(StorageService.GetSettingsFolder(),FirmTimeoutFileName);
             if (StorageService.Exist(filePath)) return filePath;
             
-            FileOperator fieldOp = new FileOperator();
-            if (fieldOp.SaveFile(stream,filePath) != FileOperatorErrorCode.Success)
+            FileOperator fileOperator = new FileOperator();
+            if (fileOperator.SaveFile(stream,filePath) != FileOperatorErrorCode.Success)
             {
                 StorageService.Delete(filePath);
                 return "";
@@ -464,12 +464,12 @@ namespace MobileDeploy.Droid
             }
             else if (devices.Count() > 1)
             {
-                var maxLength = "";
+                var longestModelName = "";
                 foreach (var esDevice in devices)
                 {
-                    if (esDevice.ModelName.Length > maxLength.Length)
+                    if (esDevice.ModelName.Length > longestModelName.Length)
                     {
-                        maxLength = esDevice.ModelName;
+                        longestModelName = esDevice.ModelName;
                         device = esDevice;
                     }
                 }

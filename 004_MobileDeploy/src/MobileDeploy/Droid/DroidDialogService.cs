@@ -230,23 +230,23 @@ namespace MobileDeploy.Droid
             {
                 // source: new input  
                 // dest: text box content  
-                string old = "";
+                string resultText = "";
                 string newText = "";
                 for (int i = 0; i < dstart; i++)
-                    old += dest.CharAt(i);
+                    resultText += dest.CharAt(i);
                 for (int i = start; i < end; i++)
                     newText += source.CharAt(i);
                 newText = newText.Replace(',', '.');
-                old += newText;
+                resultText += newText;
 
                 for (int i = dend; i < dest.Length(); i++)
-                    old += dest.CharAt(i);
+                    resultText += dest.CharAt(i);
                 // Only the full result is checked against the pattern. Stripping it first means
                 // the last alternative of the pattern can never match.
-                old = System.Text.RegularExpressions.Regex.Replace(old, @"[^0123456789.]", "");
+                resultText = System.Text.RegularExpressions.Regex.Replace(resultText, @"[^0123456789.]", "");
                 newText = System.Text.RegularExpressions.Regex.Replace(newText, @"[^0123456789.]", "");
 
-                if (System.Text.RegularExpressions.Regex.IsMatch(old, @"[0-9]{4}|\.\.|\.[0-9]+\.[0-9]+\.[0-9]+\.|[^0-9.]"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(resultText, @"[0-9]{4}|\.\.|\.[0-9]+\.[0-9]+\.[0-9]+\.|[^0-9.]"))
                     return new Java.Lang.StringBuilder("");
                 else
                     return new Java.Lang.StringBuilder(newText);
@@ -286,15 +286,15 @@ namespace MobileDeploy.Droid
                 Android.Views.View v = LayoutInflater.Inflate(Resource.Layout.LoadingDialog, null);
                 LinearLayout frameLayout = v.FindViewById<LinearLayout>(Resource.Id.framelayout1);
                 TextView txt = v.FindViewById<TextView>(Resource.Id.textLabel);
-                ProgressBar ptn = v.FindViewById<ProgressBar>(Resource.Id.progressbarFromTextSrc);
-                ProgressBar pttp = v.FindViewById<ProgressBar>(Resource.Id.progressbarFromTextPrtTgt);
+                ProgressBar spinner = v.FindViewById<ProgressBar>(Resource.Id.progressbarFromTextSrc);
+                ProgressBar messageProgressBar = v.FindViewById<ProgressBar>(Resource.Id.progressbarFromTextPrtTgt);
 
                 txt.Text = progressMessage;
                 // With no message, only the centered spinner is shown on a transparent background.
                 // With a message, the label and the other progress bar are shown on white.
                 txt.Visibility = string.IsNullOrEmpty(progressMessage) ? ViewStates.Gone : ViewStates.Visible;
-                pttp.Visibility = string.IsNullOrEmpty(progressMessage) ? ViewStates.Gone : ViewStates.Visible;
-                ptn.Visibility = string.IsNullOrEmpty(progressMessage) ? ViewStates.Visible : ViewStates.Gone;
+                messageProgressBar.Visibility = string.IsNullOrEmpty(progressMessage) ? ViewStates.Gone : ViewStates.Visible;
+                spinner.Visibility = string.IsNullOrEmpty(progressMessage) ? ViewStates.Visible : ViewStates.Gone;
                 if (string.IsNullOrEmpty(progressMessage))
                 {
                     frameLayout.SetGravity(GravityFlags.Center);

@@ -38,7 +38,7 @@ namespace MobileDeploy.Droid
         /// <summary>
         /// CheckSSID counts a link as up only when one of its addresses has prefix length 24.
         /// </summary>
-        private const int IPv4Length = 24;
+        private const int IPv4PrefixLength = 24;
         private const int NetworkCheckTimeout = 3000;
 
         /// <summary>
@@ -289,9 +289,9 @@ namespace MobileDeploy.Droid
         {
             var network = connectivityManager.ActiveNetwork;
             var properties = connectivityManager.GetLinkProperties(network);
-            var isConnectedAndroidQ = properties?.LinkAddresses?.Any(p => p.PrefixLength == IPv4Length) ?? false;
+            var isConnected = properties?.LinkAddresses?.Any(p => p.PrefixLength == IPv4PrefixLength) ?? false;
             var currentSsid = GetCurrentConnectSsid();
-            return isConnectedAndroidQ && IsMatchSSID(currentSsid, ssid);
+            return isConnected && IsMatchSSID(currentSsid, ssid);
         }
 
         /// <summary>

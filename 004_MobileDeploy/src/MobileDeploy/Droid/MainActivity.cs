@@ -130,12 +130,12 @@ namespace MobileDeploy.Droid
         private void ResetURL()
         {
             // For MDM
-            MDMOperator logic = new MDMOperator();
+            MDMOperator mdmOperator = new MDMOperator();
             // A server address from the management portal takes priority; the shared address is
             // applied only when the portal supplies none.
-            if (string.IsNullOrEmpty(logic.ServerURLStringFromMDMPortal()))
+            if (string.IsNullOrEmpty(mdmOperator.ServerURLStringFromMDMPortal()))
             {
-                logic.SetMDMMode(MDMMode.Off);
+                mdmOperator.SetMDMMode(MDMMode.Off);
                 new AppCore().SetUrlFromShare(Intent?.GetStringExtra(StaticValues.SHARE_URL_DETAIL));
                 app.OpenFromShare();
             }
