@@ -90,7 +90,7 @@ namespace MobileDeploy
             // platform.
             if (Device.RuntimePlatform == Device.iOS)
             {
-                await Navigation.PushAsync((Page)((App)Application.Current).TopPage);
+                await Navigation.PushAsync(((App)Application.Current).TopPage);
             }
             ((App)Application.Current).RestoreMainPage();
         }

@@ -363,22 +363,20 @@ namespace MobileDeploy
             {
                 return FileOperatorErrorCode.StorageNotEnough;
             }
-            // Kept as an int and cast back to FileOperatorErrorCode on return; both outcomes come
-            // from that enum.
-            int rec = StorageService.Unzip(filePath, dstFolder) ? (int)FileOperatorErrorCode.None : (int)FileOperatorErrorCode.UnzipError;
-            if (rec == (int)FileOperatorErrorCode.None)
+            FileOperatorErrorCode rec = StorageService.Unzip(filePath, dstFolder) ? FileOperatorErrorCode.None : FileOperatorErrorCode.UnzipError;
+            if (rec == FileOperatorErrorCode.None)
             {
                 // After a good unzip only .blf files and the folders that still hold them remain,
                 // and the archive itself is removed.
                 DeleteNotBlfFiles(StorageService.GetSyncFolder());
                 DeleteEmptyFolder(StorageService.GetSyncFolder());
                 StorageService.Delete(filePath);
-                return (FileOperatorErrorCode)rec;
+                return rec;
             }
             // On a failed unzip the whole sync folder is cleared so no partial extraction is left
             // for analysis.
             StorageService.Clean(dstFolder);
-            return (FileOperatorErrorCode)rec;
+            return rec;
         }
 
         public static string LoadResourcesText(string name)

@@ -71,8 +71,7 @@ namespace MobileDeploy
             {
                 if (App.NeedShowEulaPage())
                 {
-                    EULADialog dial = new EULADialog();
-                    await NavigationService.PushPopupAsync((this as InitialPage).Navigation, dial);
+                    await NavigationService.PushPopupAsync(Navigation, new EULADialog());
                 }
             }
         }

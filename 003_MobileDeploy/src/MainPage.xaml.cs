@@ -474,8 +474,7 @@ namespace MobileDeploy
         public void UpdateFileTranslteProgress(int index, int totalFiles)
         {
             // For example, index 3 of 10 files shows "3/10".
-            string text = $"{index}/{totalFiles}";
-            progress_translte_text_view.Text = text;
+            progress_translte_text_view.Text = $"{index}/{totalFiles}";
 
             // The first file report switches the view from the spinner to the progress bar. Later
             // calls only change the text.

@@ -16,14 +16,6 @@ namespace MobileDeploy
         const string FilenameKey = "filename=";
         DownLoadResultInfo resultInfo;
         /// <summary>
-        /// These match WebExceptionStatus values by number (Timeout 14, TrustFailure 9,
-        /// ProtocolError 7, NameResolutionFailure 1) and are cast back before comparing.
-        /// </summary>
-        const int TimeoutStatus = 14;
-        const int TrustFailure = 9;
-        const int ProtocolError = 7;
-        const int NameResolutionFailure = 1;
-        /// <summary>
         /// Static and shared by all instances; it picks which certificate error code a TrustFailure
         /// maps to.
         /// </summary>
@@ -111,8 +103,7 @@ namespace MobileDeploy
                 if (resultCode == FileOperatorErrorCode.Success)
                 {
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.Success;
-                    var path = StorageService.CreateFilePath(StorageService.GetWorkFolder(), fileName);
-                    resultInfo.DownloadFilePath = path;
+                    resultInfo.DownloadFilePath = StorageService.CreateFilePath(StorageService.GetWorkFolder(), fileName);
                 }
                 else if (resultCode == FileOperatorErrorCode.StorageNotEnough)
                 {
@@ -157,25 +148,25 @@ namespace MobileDeploy
                 }
                 // Connectivity is checked first, so with no network every status gives
                 // Unavailable.
-                if (ex.Status == (WebExceptionStatus)TimeoutStatus)
+                if (ex.Status == WebExceptionStatus.Timeout)
                 {
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.Timeout;
                 }
-                else if (ex.Status == (WebExceptionStatus)NameResolutionFailure)
+                else if (ex.Status == WebExceptionStatus.NameResolutionFailure)
                 {
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.InvailedURL;
                 }
-                else if (ex.Status == (WebExceptionStatus)ProtocolError)
+                else if (ex.Status == WebExceptionStatus.ProtocolError)
                 {
                     // HTTP error responses such as 404 come in as ProtocolError and are reported
                     // as an invalid URL.
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.InvailedURL;
                 }
-                else if (ex.Status == (WebExceptionStatus)TrustFailure && !IsRejectHttpsCertificate)
+                else if (ex.Status == WebExceptionStatus.TrustFailure && !IsRejectHttpsCertificate)
                 {
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.HttpsCertificateError;
                 }
-                else if (ex.Status == (WebExceptionStatus)TrustFailure && IsRejectHttpsCertificate)
+                else if (ex.Status == WebExceptionStatus.TrustFailure && IsRejectHttpsCertificate)
                 {
                     resultInfo.ErrCode = MobileDeployNetworkErrorCode.HttpsCertificateRejectError;
                 }
@@ -205,8 +196,7 @@ namespace MobileDeploy
             {
                 try
                 {
-                    bool results = Uri.TryCreate(strValue, UriKind.Absolute, out Uri uri);
-                    return results;
+                    return Uri.TryCreate(strValue, UriKind.Absolute, out Uri uri);
                 }
                 catch
                 {

@@ -34,9 +34,7 @@ namespace MobileDeploy
 		/// </summary>
 		private string GetAppSuffix()
 		{
-			var appSuffix = "";
-			
-			return appSuffix;
+			return "";
 		}
 		
 	

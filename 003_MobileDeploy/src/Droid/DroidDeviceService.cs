@@ -446,8 +446,7 @@ namespace MobileDeploy.Droid
 
         private static string TrimDisplayName(string srcName)
         {
-            var result = srcName.Replace("Rendatix ", "");
-            return result;
+            return srcName.Replace("Rendatix ", "");
         }
 
         private static ESDevice FindMatchDevice(string foundModelName, IEnumerable<ESDevice> supportDevices)
@@ -762,8 +761,7 @@ namespace MobileDeploy.Droid
 
         private string FormatVersion(string version)
         {
-            var temp = Java.Lang.String.Format("%4s", version);
-            return temp.Replace(" ", "0");
+            return Java.Lang.String.Format("%4s", version).Replace(" ", "0");
         }
 
         private static ESDeviceInfo GetWifiDeviceInfo(NetPrinter device, List<ESDevice> supportDevices)

@@ -104,7 +104,7 @@ namespace MobileDeploy.Droid
         /// <param name="key">Key.</param>
         public bool GetBooleanValueByKey(string key, bool defaultValue)
         {
-            return PreferenceManager.GetDefaultSharedPreferences(Application.Context).GetBoolean(key, Convert.ToBoolean(defaultValue));
+            return PreferenceManager.GetDefaultSharedPreferences(Application.Context).GetBoolean(key, defaultValue);
         }
 
         /// <summary>

@@ -41,8 +41,7 @@ namespace MobileDeploy.Droid
         public int GetScreenWidth()
         {
             var context = global::Android.App.Application.Context;
-            var diptWidth = context.FromPixels(context.Resources.DisplayMetrics.WidthPixels);
-            return (int)diptWidth;
+            return (int)context.FromPixels(context.Resources.DisplayMetrics.WidthPixels);
         }
     }
 }
