@@ -36,7 +36,7 @@ namespace BfPlatformLib
                 request.Abort();
                 var status = response.StatusCode;
                 response.Close();
-                return (((int)status) == 200);
+                return status == HttpStatusCode.OK;
             }
             catch (Exception)
             {
@@ -75,7 +75,7 @@ namespace BfPlatformLib
 
                 var status = client.Send();
 
-                if (status.Equals((HttpStatusCode)200))
+                if (status.Equals(HttpStatusCode.OK))
                 {
                     return true;
                 }

@@ -46,7 +46,7 @@ namespace MobileDeploy
             // encoded space, because it goes straight into the URL.
             if (!partitionKey.Contains(VendorMark))
             {
-                partitionKey = "Fabrikam%20" + partitionKey;
+                partitionKey = VendorMark + "%20" + partitionKey;
             }
 
             if (string.IsNullOrEmpty(UploadUrl))
@@ -134,14 +134,14 @@ namespace MobileDeploy
             info = JsonEncoderUtil.TranslateObjectByJson<AzureDeviceInfo>(JsonEncoderUtil.TranslateToJson(info));
             if (!info.PartitionKey.Contains(VendorMark))
             {
-                info.PartitionKey = "Fabrikam " + info.PartitionKey;
+                info.PartitionKey = VendorMark + " " + info.PartitionKey;
             }
 
             // The URL key below is built from ModelName, not from PartitionKey, so both need the
             // same prefix.
             if (!info.ModelName.Contains(VendorMark))
             {
-                info.ModelName = "Fabrikam " + info.ModelName;
+                info.ModelName = VendorMark + " " + info.ModelName;
             }
 
             if (string.IsNullOrEmpty(UploadUrl))

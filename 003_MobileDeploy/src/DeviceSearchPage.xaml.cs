@@ -239,7 +239,7 @@ namespace MobileDeploy
                 if (usbPrinterIndex != FirstPositionInPage)
                 {
                     content.Children.Remove(usbPrinterView);
-                    content.Children.Insert(0, usbPrinterView);
+                    content.Children.Insert(FirstPositionInPage, usbPrinterView);
                 }
             }
             else

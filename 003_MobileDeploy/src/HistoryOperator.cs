@@ -171,12 +171,12 @@ namespace MobileDeploy
                 }
                 else
                 {
-                    result = "Verup";
+                    result = ConstForBFirst.Verup;
                 }
             }
             else
             {
-                result = "ChangeURL";
+                result = ConstForBFirst.ChangeURL;
             }
 
             // Runs only when a download is needed. The address is held as temp until

@@ -85,7 +85,7 @@ namespace MobileDeploy
             if (requestCode == 111)
             {
                 Permission grantResult;
-                if ((int)Build.VERSION.SdkInt >= 31 && grantResults.Length == LocationPermissionsCount)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.S && grantResults.Length == LocationPermissionsCount)
                 {
                     grantResult = grantResults[1];
                 }

@@ -52,7 +52,7 @@ namespace MobileDeploy
             InitializeComponent();
             // Before iOS 11 the page is pushed down 20 units so it does not sit under the status
             // bar.
-            if (Device.RuntimePlatform == "iOS" && SystemService.GetSystemVersion() < 11)
+            if (Device.RuntimePlatform == Device.iOS && SystemService.GetSystemVersion() < 11)
             {
                 content.Margin = new Thickness(0, 20, 0, 0);
             }
@@ -66,7 +66,7 @@ namespace MobileDeploy
                 {
                     return;
                 }
-                if (Device.RuntimePlatform == "iOS" && Device.Idiom != TargetIdiom.Tablet)
+                if (Device.RuntimePlatform == Device.iOS && Device.Idiom != TargetIdiom.Tablet)
                 {
                     // The popup is not a modal page, so the modal-stack check in OnAppearing does
                     // not cover it. Clearing the flag stops the foreground handler from re-running
@@ -96,7 +96,7 @@ namespace MobileDeploy
 
             // On iOS, returning from the background re-checks the device, but only while this page
             // is the one showing.
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 // iOSのみ.
                 MessagingCenter.Subscribe<AppEnterForegroundMessage>(this, "", sender =>
@@ -184,7 +184,7 @@ namespace MobileDeploy
             }
             // Android shows the selected device and downloads directly. iOS goes through
             // InitCheckDevice, which adds its own busy check.
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
             {
                 if (!mainPageCore.HasSelectedDevice())
                 {
@@ -215,7 +215,7 @@ namespace MobileDeploy
 
         private bool ShowEulaPage()
         {
-            return Device.RuntimePlatform == "iOS" &&
+            return Device.RuntimePlatform == Device.iOS &&
                 Device.Idiom != TargetIdiom.Tablet &&
                 App.NeedShowEulaPage();
         }
@@ -1144,7 +1144,7 @@ namespace MobileDeploy
             {
                 // The agreement is saved before the download restarts, so the next certificate
                 // check can see it.
-                LocalSaveService.SaveBooleanSettings("https.certificate.agree", true);
+                LocalSaveService.SaveBooleanSettings(NetworkOperator.HttpsCertificateKey, true);
                 StartDownload();
             }
             else
@@ -1182,7 +1182,7 @@ namespace MobileDeploy
         /// </summary>
         private async void ShowDeviceSearchPage()
         {
-            if (Device.RuntimePlatform == "iOS" && Device.Idiom != TargetIdiom.Tablet)
+            if (Device.RuntimePlatform == Device.iOS && Device.Idiom != TargetIdiom.Tablet)
             {
                 // Same reason as the information popup: clearing isShowing keeps a return to the
                 // foreground from starting a download behind the search popup.

@@ -660,7 +660,7 @@ namespace MobileDeploy
             var selectDevice = this.deviceOperator.GetSelectedDevice();
             if (selectDevice.Interface == DeviceInterface.Usb)
             {
-                var startTime = DateTime.Now.Ticks / 10000;
+                var startTime = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 do
                 {
                     var deviceVersion = this.deviceOperator.GetFirmVersion(selectDevice);
@@ -674,7 +674,7 @@ namespace MobileDeploy
                         }
                     }
                 }
-                while ((((DateTime.Now.Ticks / 10000) - startTime) <= UsbWaitTime) && DeviceService.HasUsbPermission(selectDevice, true));
+                while ((((DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond) - startTime) <= UsbWaitTime) && DeviceService.HasUsbPermission(selectDevice, true));
 
                 return false;
             }

@@ -59,7 +59,7 @@ namespace MobileDeploy.Droid
             System.Threading.Tasks.Task.Run(() =>
             {
                 var isPermissioned = true;
-                if ((int)Build.VERSION.SdkInt >= 31)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
                 {
                     isPermissioned = mContext.CheckSelfPermission(Manifest.Permission.AccessFineLocation) == Permission.Granted;
                 }
@@ -94,7 +94,7 @@ namespace MobileDeploy.Droid
         {
             System.Threading.Tasks.Task.Run(() =>
             {
-                if ((int)Build.VERSION.SdkInt >= 31)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
                 {
                     var isPermissioned = mContext.CheckSelfPermission(Manifest.Permission.BluetoothConnect) == Permission.Granted;
 
@@ -121,7 +121,7 @@ namespace MobileDeploy.Droid
 
         public void RequestNotificationAuthorization()
         {
-            if ((int)Build.VERSION.SdkInt >= 33)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
             {
                 var isPermissioned = mContext.CheckSelfPermission(Manifest.Permission.PostNotifications) == Permission.Granted;
 

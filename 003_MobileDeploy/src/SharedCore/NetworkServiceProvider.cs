@@ -36,7 +36,7 @@ namespace SharedCore
             {
                 if (e.Status == WebExceptionStatus.TrustFailure || MobileDeploy.NetworkService.IsCertificateException(e))
                 {
-                    if (LocalSaveService.GetBooleanValueByKey("https.certificate.agree", default(bool)))
+                    if (LocalSaveService.GetBooleanValueByKey(MobileDeploy.NetworkOperator.HttpsCertificateKey, default(bool)))
                     {
                         return GetResponseWithoutHttpsCertificate(url);
                     }
@@ -45,7 +45,7 @@ namespace SharedCore
             }
             catch (HttpRequestException e)
             {
-                if (MobileDeploy.NetworkService.IsCertificateException(e) && LocalSaveService.GetBooleanValueByKey("https.certificate.agree", default(bool)))
+                if (MobileDeploy.NetworkService.IsCertificateException(e) && LocalSaveService.GetBooleanValueByKey(MobileDeploy.NetworkOperator.HttpsCertificateKey, default(bool)))
                 {
                     return GetResponseWithoutHttpsCertificate(url);
                 }

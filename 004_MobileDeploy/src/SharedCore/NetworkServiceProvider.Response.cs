@@ -15,7 +15,7 @@ namespace SharedCore
             var request = (HttpWebRequest)WebRequest.Create(HostNameEncode(url));
             request.Timeout = Timeout;
             request.ReadWriteTimeout = Timeout;
-            if (LocalSaveService.GetBooleanValueByKey("https.certificate.agree", default(bool)))
+            if (LocalSaveService.GetBooleanValueByKey(NetworkOperator.HttpsCertificateKey, default(bool)))
             {
                 request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
             }

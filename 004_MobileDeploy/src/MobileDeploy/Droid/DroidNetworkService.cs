@@ -96,7 +96,7 @@ namespace MobileDeploy.Droid
                 bool locationPermissionAllowed;
                 // From Android 12 (S) on, fine location counts as granted; below that, coarse
                 // location is enough.
-                if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.S)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
                 {
                     locationPermissionAllowed =
                         mContext.CheckSelfPermission(Android.Manifest.Permission.AccessFineLocation) ==
@@ -146,7 +146,7 @@ namespace MobileDeploy.Droid
         {
             Task.Run(() =>
             {
-                if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.S)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
                 {
                     if (mContext.CheckSelfPermission(Android.Manifest.Permission.BluetoothConnect) == Permission.Granted)
                     {
@@ -181,7 +181,7 @@ namespace MobileDeploy.Droid
         {
             // Only asks on Android 13 (Tiramisu) and later, and does not wait for or report the
             // user's answer.
-            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Tiramisu &&
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu &&
                 mContext.CheckSelfPermission(Android.Manifest.Permission.PostNotifications) != Permission.Granted)
             {
                 ActivityCompat.RequestPermissions((Activity)MainActivity.ActivityContext,

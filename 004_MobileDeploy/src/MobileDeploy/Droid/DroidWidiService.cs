@@ -80,14 +80,14 @@ namespace MobileDeploy.Droid
                     var preSsid = GetCurrentConnectSsid();
                     LocalSaveService.SaveStringSettings(PreConnectedSsidKey, preSsid);
                     //断开原有WiFi
-                    if ((int)Build.VERSION.SdkInt >= 29)
+                    if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
                     {
                         Disconnect(preSsid);
                     }
 
                     // From API 29 the network is requested with a specifier instead of being added
                     // to the configured networks.
-                    if ((int)Build.VERSION.SdkInt >= 29)
+                    if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
                     {
                         networkCallback = new NetworkCallback
                         {
@@ -152,7 +152,7 @@ namespace MobileDeploy.Droid
                 return;
             }
 
-            if ((int)Build.VERSION.SdkInt >= 29)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
             {
                 DisconnectAboveQ();
                 return;
@@ -185,7 +185,7 @@ namespace MobileDeploy.Droid
         /// </summary>
         public static bool Reconnect()
         {
-            if ((int)Build.VERSION.SdkInt >= 29)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
             {
                 return true;
             }
@@ -251,7 +251,7 @@ namespace MobileDeploy.Droid
 
             // From API 31 the SSID is only exposed through a callback registered with the
             // location-info flag. The request times out after NetworkCheckTimeout.
-            if ((int)Build.VERSION.SdkInt >= 31)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.S)
             {
                 string ssid = null;
                 var done = new ManualResetEvent(false);
@@ -444,7 +444,7 @@ namespace MobileDeploy.Droid
         /// </summary>
         private static string GetServerIPAddress(Network network)
         {
-            if ((int)Build.VERSION.SdkInt >= 30)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.R)
             {
                 var net = network ?? connectivityManager.ActiveNetwork;
                 var properties = connectivityManager.GetLinkProperties(net);
@@ -491,7 +491,7 @@ namespace MobileDeploy.Droid
         /// </summary>
         private static string DecodeSsid(ScanResult scanResult)
         {
-            if ((int)Build.VERSION.SdkInt >= 33)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
             {
                 return scanResult.WifiSsid?.ToString()?.Trim('"') ?? "";
             }

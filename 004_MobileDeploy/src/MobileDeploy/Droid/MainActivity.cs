@@ -73,7 +73,7 @@ namespace MobileDeploy.Droid
             base.OnStop();
             // The badge shows only while the activity is stopped and the saved flag is set;
             // OnStart always clears it again.
-            if (LocalSaveService.GetBooleanValueByKey("show.update.notification.badge", false))
+            if (LocalSaveService.GetBooleanValueByKey(AppOperateService.ShowUpdateNotificationKey, false))
             {
                 DroidAppOperateService operater = new DroidAppOperateService();
                 operater.SendBadgeNotification();
@@ -88,14 +88,14 @@ namespace MobileDeploy.Droid
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults)
         {
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
-            if (requestCode == 111)
+            if (requestCode == DroidNetworkService.LocationRequestCode)
             {
                 // LocationPermissions
                 Android.Content.PM.Permission permission = Android.Content.PM.Permission.Denied;
                 // From API 31 a location request that returns two results is judged by the second
                 // one; otherwise the first result decides, and an empty result array counts as
                 // denied.
-                if ((int)Android.OS.Build.VERSION.SdkInt >= 31 && (grantResults.Length == LocationPermissionsCount))
+                if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.S && (grantResults.Length == LocationPermissionsCount))
                 {
                     permission = grantResults[1];
                 }
@@ -105,24 +105,24 @@ namespace MobileDeploy.Droid
                 }
                 if (permission == Android.Content.PM.Permission.Granted)
                 {
-                    // 1 records granted and 2 records denied or no result.
-                    DroidNetworkService.SetLocationPermissionGranted(1);
+                    // Granted is recorded as HasLocationPermissionCode; denied or no result as HasNotLocationPermissionCode.
+                    DroidNetworkService.SetLocationPermissionGranted(DroidNetworkService.HasLocationPermissionCode);
                 }
                 else
                 {
-                    DroidNetworkService.SetLocationPermissionGranted(2);
+                    DroidNetworkService.SetLocationPermissionGranted(DroidNetworkService.HasNotLocationPermissionCode);
                 }
             }
-            else if (requestCode == 112)
+            else if (requestCode == DroidNetworkService.BluetoothConnectRequestCode)
             {
                 // BluetoothPermission
                 if (grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
                 {
-                    DroidNetworkService.SetBluetoothPermissionGranted(1);
+                    DroidNetworkService.SetBluetoothPermissionGranted(DroidNetworkService.HasLocationPermissionCode);
                 }
                 else
                 {
-                    DroidNetworkService.SetBluetoothPermissionGranted(2);
+                    DroidNetworkService.SetBluetoothPermissionGranted(DroidNetworkService.HasNotLocationPermissionCode);
                 }
             }
         }
