@@ -22,10 +22,10 @@ namespace BfPlatformLib
         public static string ServerBaseUrl = "https://dev-app.northwind.example/Analytics/1.0/";
         public static bool IsPermitted = false;
         public static IWebProxy Proxy = null;
+        public static string LogBaseDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
         /// <summary>
         /// LockObj serializes writing and uploading so rotation never races an append.
         /// </summary>
-        public static string LogBaseDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
         private static object LockObj = new object();
 
         /// <summary>

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 11: consent gates logging; Ready and Update events are written, rotated and uploaded to the log server.</summary>
+    /// <summary>Consent gates logging; Ready and Update events are written, rotated and uploaded to the log server.</summary>
     public class AnalyticsTests
     {
         /// <summary>A phone with the EULA agreed (unless eula is false), the log server's URL and one network printer.</summary>

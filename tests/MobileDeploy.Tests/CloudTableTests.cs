@@ -8,7 +8,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 9: the printer's row in the cloud table (Azurite), read before deciding a force update, put after an update, retried when it failed.</summary>
+    /// <summary>The printer's row in the cloud table (Azurite), read before deciding a force update, put after an update, retried when it failed.</summary>
     public class CloudTableTests
     {
         [Fact]

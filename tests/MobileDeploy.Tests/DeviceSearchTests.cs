@@ -2,7 +2,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 7: the device search lists the phone's printers; the one picked is saved and shown on the Main page.</summary>
+    /// <summary>The device search lists the phone's printers; the one picked is saved and shown on the Main page.</summary>
     public class DeviceSearchTests
     {
         const string Direct = "DIRECT-7K_RJ-4250WB";

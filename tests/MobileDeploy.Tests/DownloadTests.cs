@@ -9,7 +9,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 6: the Main page downloads the setting file and its package, unpacks and analyses it, and shows the state.</summary>
+    /// <summary>The Main page downloads the setting file and its package, unpacks and analyses it, and shows the state.</summary>
     public class DownloadTests
     {
         static readonly DateTime Modified = new DateTime(2024, 5, 1, 9, 30, 0);

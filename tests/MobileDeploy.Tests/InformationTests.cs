@@ -2,7 +2,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 10: the Information page and the pages under it.</summary>
+    /// <summary>The Information page and the pages under it.</summary>
     public class InformationTests
     {
         const string Support = "browser opened: https://update.example/device/redirect.aspx?redirecttype=2&";

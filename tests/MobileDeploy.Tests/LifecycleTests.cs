@@ -2,7 +2,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 12: the badge notification while an update waits, the screen kept on while working, closing the app.</summary>
+    /// <summary>The badge notification while an update waits, the screen kept on while working, closing the app.</summary>
     public class LifecycleTests
     {
         [Fact]

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 1 and 2: the first page is the EULA page until it is agreed, then the Initial page.</summary>
+    /// <summary>The first page is the EULA page until it is agreed, then the Initial page.</summary>
     public class StartTests
     {
         [Fact]

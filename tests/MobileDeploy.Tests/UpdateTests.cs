@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MobileDeploy.Tests
 {
-    /// <summary>Job 8: Update and Force update from the start command, on the stand-in printers.</summary>
+    /// <summary>Update and Force update from the start command, on the stand-in printers.</summary>
     public class UpdateTests
     {
         [Fact]
@@ -61,7 +61,7 @@ namespace MobileDeploy.Tests
         }
     }
 
-    /// <summary>Job 8's failure paths: each shows its dialog, and Retry and Reconnect do what the Main page says.</summary>
+    /// <summary>The update's failure paths: each shows its dialog, and Retry and Reconnect do what the Main page says.</summary>
     public class UpdateFailureTests
     {
         [Fact]
@@ -115,7 +115,7 @@ namespace MobileDeploy.Tests
         }
     }
 
-    /// <summary>Job 8: the reboot wait after new firmware is bounded (it polls for 90 s).</summary>
+    /// <summary>The reboot wait after new firmware is bounded (it polls for 90 s).</summary>
     public class UpdateRebootTests
     {
         [Fact]
@@ -137,7 +137,7 @@ namespace MobileDeploy.Tests
         }
     }
 
-    /// <summary>The rules beneath job 8: which templates count as on the printer, when to wait before a file, history per model and serial.</summary>
+    /// <summary>The rules beneath the update: which templates count as on the printer, when to wait before a file, history per model and serial.</summary>
     public class UpdateRuleTests
     {
         [Fact]
