@@ -185,6 +185,16 @@ namespace MobileDeploy.Tests
                 app.Send("dialog Yes");
                 app.WaitFor("button update_button: [UPDATE]");
             }
+            // The agreement covers an untrusted certificate, not one issued for another host.
+            using var elsewhere = new HttpsServer("printer.example");
+            elsewhere.Files["setting.json"] = server.Files["setting.json"];
+            using var agreed = Phone.New(elsewhere.Url("setting.json"));
+            ((Dictionary<string, object>)agreed.File["preferences"])["https.certificate.agree"] = true;
+            using (var app = agreed.Start())
+            {
+                Phone.SelectPrinter(app);
+                app.WaitFor(question);
+            }
         }
     }
 
@@ -215,17 +225,17 @@ namespace MobileDeploy.Tests
 
     }
 
-    /// <summary>An HTTPS server on a free loopback port whose self-signed certificate the phone does not trust.</summary>
+    /// <summary>An HTTPS server on a free loopback port whose self-signed certificate, issued for the host named, the phone does not trust.</summary>
     sealed class HttpsServer : IDisposable
     {
         readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         readonly X509Certificate2 certificate;
         public readonly ConcurrentDictionary<string, byte[]> Files = new ConcurrentDictionary<string, byte[]>();
 
-        public HttpsServer()
+        public HttpsServer(string host = "127.0.0.1")
         {
             using var rsa = RSA.Create(2048);
-            var request = new CertificateRequest("CN=127.0.0.1", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var request = new CertificateRequest("CN=" + host, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             using var selfSigned = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
             certificate = X509CertificateLoader.LoadPkcs12(selfSigned.Export(X509ContentType.Pfx), null);
             listener.Start();

@@ -166,7 +166,7 @@ namespace SharedCore
         {
             var handler = new HttpClientHandler
             {
-                ServerCertificateCustomValidationCallback = (message, cert, chain, sslPolicyErrors) => { return true; }
+                ServerCertificateCustomValidationCallback = (message, cert, chain, sslPolicyErrors) => { return (sslPolicyErrors & ~System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors) == System.Net.Security.SslPolicyErrors.None; }
             };
             var client = new HttpClient(handler) { Timeout = TimeSpan.FromMilliseconds(Timeout) };
             return client.GetAsync(url).Result;

@@ -8,7 +8,8 @@ namespace SharedCore
     {
         /// <summary>
         /// HTTP GET with the 20 s timeout. A server certificate the platform does not trust fails
-        /// the request unless the user agreed to go on without it ("https.certificate.agree").
+        /// the request unless the user agreed to go on with it ("https.certificate.agree"); one that
+        /// is missing or names another host fails it all the same.
         /// </summary>
         public HttpWebResponse GetResponse(string url)
         {
@@ -17,7 +18,7 @@ namespace SharedCore
             request.ReadWriteTimeout = Timeout;
             if (LocalSaveService.GetBooleanValueByKey(NetworkOperator.HttpsCertificateKey, default(bool)))
             {
-                request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+                request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => (errors & ~System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors) == System.Net.Security.SslPolicyErrors.None;
             }
             else
             {
